@@ -1,0 +1,425 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace OpenFDTD
+{
+  public partial class FormOpenFDTD : System.Windows.Forms.Form
+  {
+    private void MakeFeedControl()
+    {
+      try
+      {
+        int pDef = Font.Height + 8;
+        lblFeedNo = new Label[MaxFeed];
+        chkFeedNo = new CheckBox[MaxFeed];
+        cboFeedDir = new ComboBox[MaxFeed];
+        txtFeed1 = new TextBox[MaxFeed];
+        txtFeed2 = new TextBox[MaxFeed];
+        txtFeed3 = new TextBox[MaxFeed];
+        txtFeed4 = new TextBox[MaxFeed];
+        txtFeed5 = new TextBox[MaxFeed];
+        txtFeed6 = new TextBox[MaxFeed];
+        for (int i = 0; i < MaxFeed; i++)
+        {
+          lblFeedNo[i] = new Label();
+          chkFeedNo[i] = new CheckBox();
+          cboFeedDir[i] = new ComboBox();
+          txtFeed1[i] = new TextBox();
+          txtFeed2[i] = new TextBox();
+          txtFeed3[i] = new TextBox();
+          txtFeed4[i] = new TextBox();
+          txtFeed5[i] = new TextBox();
+          txtFeed6[i] = new TextBox();
+
+          pnlFeed.Controls.Add(lblFeedNo[i]);
+          pnlFeed.Controls.Add(chkFeedNo[i]);
+          pnlFeed.Controls.Add(cboFeedDir[i]);
+          pnlFeed.Controls.Add(txtFeed1[i]);
+          pnlFeed.Controls.Add(txtFeed2[i]);
+          pnlFeed.Controls.Add(txtFeed3[i]);
+          pnlFeed.Controls.Add(txtFeed4[i]);
+          pnlFeed.Controls.Add(txtFeed5[i]);
+          pnlFeed.Controls.Add(txtFeed6[i]);
+
+          int t = 10 + i * pDef;
+
+          lblFeedNo[i].Top = t + 3;
+          chkFeedNo[i].Top = t + 2;
+          int top = cboFeedDir[i].Top = txtFeed1[i].Top = txtFeed2[i].Top = txtFeed3[i].Top = txtFeed4[i].Top = txtFeed5[i].Top = txtFeed6[i].Top = t;
+
+          lblFeedNo[i].Width = 40;
+          chkFeedNo[i].Width = 20;
+          cboFeedDir[i].Width = 80;
+          txtFeed1[i].Width = 80;
+          txtFeed2[i].Width = 80;
+          txtFeed3[i].Width = 80;
+          txtFeed4[i].Width = 80;
+          txtFeed5[i].Width = 80;
+          txtFeed6[i].Width = 80;
+
+          lblFeedNo[i].Left = 15;
+          chkFeedNo[i].Left = lblFeedNo[i].Left + lblFeedNo[i].Width + 5;
+          cboFeedDir[i].Left = chkFeedNo[i].Left + chkFeedNo[i].Width + 5;
+          txtFeed1[i].Left = cboFeedDir[i].Left + cboFeedDir[i].Width + 5;
+          txtFeed2[i].Left = txtFeed1[i].Left + txtFeed1[i].Width + 5;
+          txtFeed3[i].Left = txtFeed2[i].Left + txtFeed2[i].Width + 5;
+          txtFeed4[i].Left = txtFeed3[i].Left + txtFeed3[i].Width + 5;
+          txtFeed5[i].Left = txtFeed4[i].Left + txtFeed4[i].Width + 5;
+          txtFeed6[i].Left = txtFeed5[i].Left + txtFeed5[i].Width + 5;
+
+          lblFeedNo[i].Text = (i + 1).ToString();
+
+          cboFeedDir[i].DropDownStyle = ComboBoxStyle.DropDownList;
+          cboFeedDir[i].Items.Clear();
+          cboFeedDir[i].Items.AddRange(new object[] { "X", "Y", "Z" });
+          cboFeedDir[i].SelectedIndex = 0;
+          txtFeed1[i].TextAlign = txtFeed2[i].TextAlign = txtFeed3[i].TextAlign = txtFeed4[i].TextAlign = txtFeed5[i].TextAlign = txtFeed6[i].TextAlign = HorizontalAlignment.Right;
+
+          cboFeedDir[i].Enabled = txtFeed1[i].Enabled = txtFeed2[i].Enabled = 
+            txtFeed3[i].Enabled = txtFeed4[i].Enabled = txtFeed5[i].Enabled = txtFeed6[i].Enabled = false;
+
+          chkFeedNo[i].CheckedChanged += new System.EventHandler(this.chkFeedNo_CheckedChanged);
+        }
+      }
+      catch (Exception ex)
+      {
+        MessageBox.Show(ex.Message, "makeFeedControl");
+      }
+    }
+
+    private void chkFeedNo_CheckedChanged(object sender, System.EventArgs e)
+    {
+      int n = 0;
+
+      for (int i = 0; i < chkFeedNo.Length; i++)
+      {
+        if (sender == chkFeedNo[i])
+        {
+          n = i;
+          break;
+        }
+      }
+
+      cboFeedDir[n].Enabled = txtFeed1[n].Enabled = txtFeed2[n].Enabled =
+        txtFeed3[n].Enabled = txtFeed4[n].Enabled = txtFeed5[n].Enabled = txtFeed6[n].Enabled = chkFeedNo[n].Checked;
+    }
+
+    private void MakePointControl()
+    {
+      try
+      {
+        int pDef = Font.Height + 8;
+        lblPointNo = new Label[MaxPoint];
+        chkPointNo = new CheckBox[MaxPoint];
+        cboPointDir = new ComboBox[MaxPoint];
+        txtPoint1 = new TextBox[MaxPoint];
+        txtPoint2 = new TextBox[MaxPoint];
+        txtPoint3 = new TextBox[MaxPoint];
+        for (int i = 0; i < MaxPoint; i++)
+        {
+          lblPointNo[i] = new Label();
+          chkPointNo[i] = new CheckBox();
+          cboPointDir[i] = new ComboBox();
+          txtPoint1[i] = new TextBox();
+          txtPoint2[i] = new TextBox();
+          txtPoint3[i] = new TextBox();
+
+          pnlPoint.Controls.Add(lblPointNo[i]);
+          pnlPoint.Controls.Add(chkPointNo[i]);
+          pnlPoint.Controls.Add(cboPointDir[i]);
+          pnlPoint.Controls.Add(txtPoint1[i]);
+          pnlPoint.Controls.Add(txtPoint2[i]);
+          pnlPoint.Controls.Add(txtPoint3[i]);
+
+          int t = 10 + i * pDef;
+
+          lblPointNo[i].Top = t + 3;
+          chkPointNo[i].Top = t + 2;
+          int top = cboPointDir[i].Top = txtPoint1[i].Top = txtPoint2[i].Top = txtPoint3[i].Top = t;
+
+          lblPointNo[i].Width = 40;
+          chkPointNo[i].Width = 20;
+          cboPointDir[i].Width = 80;
+          txtPoint1[i].Width = 80;
+          txtPoint2[i].Width = 80;
+          txtPoint3[i].Width = 80;
+
+          lblPointNo[i].Left = 15;
+          chkPointNo[i].Left = lblPointNo[i].Left + lblPointNo[i].Width + 5;
+          cboPointDir[i].Left = chkPointNo[i].Left + chkPointNo[i].Width + 5;
+          txtPoint1[i].Left = cboPointDir[i].Left + cboPointDir[i].Width + 5;
+          txtPoint2[i].Left = txtPoint1[i].Left + txtPoint1[i].Width + 5;
+          txtPoint3[i].Left = txtPoint2[i].Left + txtPoint2[i].Width + 5;
+
+          lblPointNo[i].Text = (i + 1).ToString();
+
+          cboPointDir[i].DropDownStyle = ComboBoxStyle.DropDownList;
+          cboPointDir[i].Items.Clear();
+          cboPointDir[i].Items.AddRange(new object[] { "X", "Y", "Z" });
+          cboPointDir[i].SelectedIndex = 0;
+          txtPoint1[i].TextAlign = txtPoint2[i].TextAlign = txtPoint3[i].TextAlign = HorizontalAlignment.Right;
+
+          cboPointDir[i].Enabled = txtPoint1[i].Enabled = txtPoint2[i].Enabled = txtPoint3[i].Enabled = false;
+
+          chkPointNo[i].CheckedChanged += new System.EventHandler(this.chkPointNo_CheckedChanged);
+        }
+        cboPointProp.SelectedIndex = 0;
+      }
+      catch (Exception ex)
+      {
+        MessageBox.Show(ex.Message, "MakePointControl");
+      }
+    }
+
+    private void chkPointNo_CheckedChanged(object sender, System.EventArgs e)
+    {
+      int n = 0;
+
+      for (int i = 0; i < chkPointNo.Length; i++)
+      {
+        if (sender == chkPointNo[i])
+        {
+          n = i;
+          break;
+        }
+      }
+
+      cboPointDir[n].Enabled = txtPoint1[n].Enabled = txtPoint2[n].Enabled = txtPoint3[n].Enabled = chkPointNo[n].Checked;
+    }
+
+    private void MakeLoadControl()
+    {
+      try
+      {
+        int pDef = Font.Height + 8;
+        lblLoadNo = new Label[MaxLoad];
+        chkLoadNo = new CheckBox[MaxLoad];
+        cboLoadDir = new ComboBox[MaxLoad];
+        cboLoadType = new ComboBox[MaxLoad];
+        txtLoad1 = new TextBox[MaxLoad];
+        txtLoad2 = new TextBox[MaxLoad];
+        txtLoad3 = new TextBox[MaxLoad];
+        txtLoad4 = new TextBox[MaxLoad];
+        for (int i = 0; i < MaxLoad; i++)
+        {
+          lblLoadNo[i] = new Label();
+          chkLoadNo[i] = new CheckBox();
+          cboLoadDir[i] = new ComboBox();
+          cboLoadType[i] = new ComboBox();
+          txtLoad1[i] = new TextBox();
+          txtLoad2[i] = new TextBox();
+          txtLoad3[i] = new TextBox();
+          txtLoad4[i] = new TextBox();
+
+          pnlLoad.Controls.Add(lblLoadNo[i]);
+          pnlLoad.Controls.Add(chkLoadNo[i]);
+          pnlLoad.Controls.Add(cboLoadDir[i]);
+          pnlLoad.Controls.Add(txtLoad1[i]);
+          pnlLoad.Controls.Add(txtLoad2[i]);
+          pnlLoad.Controls.Add(txtLoad3[i]);
+          pnlLoad.Controls.Add(cboLoadType[i]);
+          pnlLoad.Controls.Add(txtLoad4[i]);
+
+          int t = 10 + i * pDef;
+
+          lblLoadNo[i].Top = t + 3;
+          chkLoadNo[i].Top = t + 2;
+          int top = cboLoadDir[i].Top = cboLoadType[i].Top = txtLoad1[i].Top = txtLoad2[i].Top = txtLoad3[i].Top = txtLoad4[i].Top = t;
+
+          lblLoadNo[i].Width = 40;
+          chkLoadNo[i].Width = 20;
+          cboLoadDir[i].Width = 80;
+          cboLoadType[i].Width = 60;
+          txtLoad1[i].Width = 80;
+          txtLoad2[i].Width = 80;
+          txtLoad3[i].Width = 80;
+          txtLoad4[i].Width = 100;
+
+          lblLoadNo[i].Left = 15;
+          chkLoadNo[i].Left = lblLoadNo[i].Left + lblLoadNo[i].Width + 5;
+          cboLoadDir[i].Left = chkLoadNo[i].Left + chkLoadNo[i].Width + 5;
+          txtLoad1[i].Left = cboLoadDir[i].Left + cboLoadDir[i].Width + 5;
+          txtLoad2[i].Left = txtLoad1[i].Left + txtLoad1[i].Width + 5;
+          txtLoad3[i].Left = txtLoad2[i].Left + txtLoad2[i].Width + 5;
+          cboLoadType[i].Left = txtLoad3[i].Left + txtLoad3[i].Width + 5;
+          txtLoad4[i].Left = cboLoadType[i].Left + cboLoadType[i].Width + 5;
+
+          lblLoadNo[i].Text = (i + 1).ToString();
+
+          cboLoadDir[i].DropDownStyle = ComboBoxStyle.DropDownList;
+          cboLoadDir[i].Items.Clear();
+          cboLoadDir[i].Items.AddRange(new object[] { "X", "Y", "Z" });
+          cboLoadDir[i].SelectedIndex = 0;
+
+          cboLoadType[i].DropDownStyle = ComboBoxStyle.DropDownList;
+          cboLoadType[i].Items.Clear();
+          cboLoadType[i].Items.AddRange(new object[] { "R", "C", "L" });
+          cboLoadType[i].SelectedIndex = 0;
+
+          txtLoad1[i].TextAlign = txtLoad2[i].TextAlign = txtLoad3[i].TextAlign = txtLoad4[i].TextAlign = HorizontalAlignment.Right;
+
+          cboLoadDir[i].Enabled = cboLoadType[i].Enabled = txtLoad1[i].Enabled = txtLoad2[i].Enabled = txtLoad3[i].Enabled = txtLoad4[i].Enabled = false;
+
+          chkLoadNo[i].CheckedChanged += new System.EventHandler(this.chkLoadNo_CheckedChanged);
+        }
+      }
+      catch (Exception ex)
+      {
+        MessageBox.Show(ex.Message, "MakeLoadControl");
+      }
+    }
+
+    private void chkLoadNo_CheckedChanged(object sender, System.EventArgs e)
+    {
+      int n = 0;
+
+      for (int i = 0; i < chkLoadNo.Length; i++)
+      {
+        if (sender == chkLoadNo[i])
+        {
+          n = i;
+          break;
+        }
+      }
+
+      cboLoadDir[n].Enabled = cboLoadType[n].Enabled = txtLoad1[n].Enabled = txtLoad2[n].Enabled = txtLoad3[n].Enabled = txtLoad4[n].Enabled = chkLoadNo[n].Checked;
+    }
+
+    private void MakeNear1dControl()
+    {
+      try
+      {
+        int pDef = Font.Height + 8;
+        lblNear1dNo = new Label[MaxNear1d];
+        chkNear1dNo = new CheckBox[MaxNear1d];
+        cboNear1dComp = new ComboBox[MaxNear1d];
+        cboNear1dDir = new ComboBox[MaxNear1d];
+        lblNear1dP1 = new Label[MaxNear1d];
+        lblNear1dP2 = new Label[MaxNear1d];
+        txtNear1dP1 = new TextBox[MaxNear1d];
+        txtNear1dP2 = new TextBox[MaxNear1d];
+        for (int i = 0; i < MaxNear1d; i++)
+        {
+          lblNear1dNo[i] = new Label();
+          chkNear1dNo[i] = new CheckBox();
+          cboNear1dComp[i] = new ComboBox();
+          cboNear1dDir[i] = new ComboBox();
+          lblNear1dP1[i] = new Label();
+          txtNear1dP1[i] = new TextBox();
+          lblNear1dP2[i] = new Label();
+          txtNear1dP2[i] = new TextBox();
+
+          pnlNear1d.Controls.Add(lblNear1dNo[i]);
+          pnlNear1d.Controls.Add(chkNear1dNo[i]);
+          pnlNear1d.Controls.Add(cboNear1dComp[i]);
+          pnlNear1d.Controls.Add(cboNear1dDir[i]);
+          pnlNear1d.Controls.Add(lblNear1dP1[i]);
+          pnlNear1d.Controls.Add(lblNear1dP2[i]);
+          pnlNear1d.Controls.Add(txtNear1dP1[i]);
+          pnlNear1d.Controls.Add(txtNear1dP2[i]);
+
+          int t = 10 + i * pDef;
+
+          lblNear1dNo[i].Top = lblNear1dP1[i].Top = lblNear1dP2[i].Top = t + 3;
+          chkNear1dNo[i].Top = t + 2;
+          cboNear1dComp[i].Top = cboNear1dDir[i].Top = txtNear1dP1[i].Top = txtNear1dP2[i].Top = t;
+
+          lblNear1dNo[i].Width = 30;
+          chkNear1dNo[i].Width = 20;
+          cboNear1dComp[i].Width = 70;
+          cboNear1dDir[i].Width = 70;
+          lblNear1dP1[i].Width = 40;
+          txtNear1dP1[i].Width = 80;
+          lblNear1dP2[i].Width = 40;
+          txtNear1dP2[i].Width = 80;
+
+          lblNear1dNo[i].Left = 10;
+          chkNear1dNo[i].Left = lblNear1dNo[i].Left + lblNear1dNo[i].Width + 5;
+          cboNear1dComp[i].Left = chkNear1dNo[i].Left + chkNear1dNo[i].Width + 10;
+          cboNear1dDir[i].Left = cboNear1dComp[i].Left + cboNear1dComp[i].Width + 5;
+          lblNear1dP1[i].Left = cboNear1dDir[i].Left + cboNear1dDir[i].Width + 10;
+          txtNear1dP1[i].Left = lblNear1dP1[i].Left + lblNear1dP1[i].Width;
+          lblNear1dP2[i].Left = txtNear1dP1[i].Left + txtNear1dP1[i].Width + 10;
+          txtNear1dP2[i].Left = lblNear1dP2[i].Left + lblNear1dP2[i].Width;
+
+          lblNear1dNo[i].Text = (i + 1).ToString();
+
+          txtNear1dP1[i].Text = "0";
+          txtNear1dP2[i].Text = "0";
+
+          lblNear1dP1[i].Text = "Y=";
+          lblNear1dP2[i].Text = "Z=";
+
+          cboNear1dDir[i].DropDownStyle = ComboBoxStyle.DropDownList;
+          cboNear1dDir[i].Items.Clear();
+          cboNear1dDir[i].Items.AddRange(new object[] { "X", "Y", "Z" });
+          cboNear1dDir[i].SelectedIndex = 0;
+
+          cboNear1dComp[i].DropDownStyle = ComboBoxStyle.DropDownList;
+          cboNear1dComp[i].Items.Clear();
+          cboNear1dComp[i].Items.AddRange(new object[] { "E", "Ex", "Ey", "Ez", "H", "Hx", "Hy", "Hz" });
+          cboNear1dComp[i].SelectedIndex = 0;
+          cboNear1dComp[i].MaxDropDownItems = cboNear1dComp[i].Items.Count;
+
+          txtNear1dP1[i].TextAlign = txtNear1dP2[i].TextAlign = HorizontalAlignment.Right;
+
+          cboNear1dComp[i].Enabled = cboNear1dDir[i].Enabled = lblNear1dP1[i].Enabled = txtNear1dP1[i].Enabled = lblNear1dP2[i].Enabled = txtNear1dP2[i].Enabled = false;
+
+          chkNear1dNo[i].CheckedChanged += new System.EventHandler(this.chkNear1dNo_CheckedChanged);
+          cboNear1dDir[i].SelectedIndexChanged += new System.EventHandler(this.cboNear1dDir_SelectedIndexChanged);
+        }
+      }
+      catch (Exception ex)
+      {
+        MessageBox.Show(ex.Message, "makeNear1dControl");
+      }
+    }
+
+    private void chkNear1dNo_CheckedChanged(object sender, System.EventArgs e)
+    {
+      int n = 0;
+
+      for (int i = 0; i < chkNear1dNo.Length; i++)
+      {
+        if (sender == chkNear1dNo[i])
+        {
+          n = i;
+          break;
+        }
+      }
+
+      cboNear1dComp[n].Enabled = cboNear1dDir[n].Enabled = lblNear1dP1[n].Enabled = txtNear1dP1[n].Enabled = lblNear1dP2[n].Enabled = txtNear1dP2[n].Enabled = chkNear1dNo[n].Checked;
+    }
+
+    private void cboNear1dDir_SelectedIndexChanged(object sender, System.EventArgs e)
+    {
+      int n = 0;
+
+      for (int i = 0; i < cboNear1dDir.Length; i++)
+      {
+        if (sender == cboNear1dDir[i])
+        {
+          n = i;
+          break;
+        }
+      }
+
+      if (cboNear1dDir[n].SelectedIndex == 0)
+      {
+        lblNear1dP1[n].Text = "Y=";
+        lblNear1dP2[n].Text = "Z=";
+      }
+      else if (cboNear1dDir[n].SelectedIndex == 1)
+      {
+        lblNear1dP1[n].Text = "Z=";
+        lblNear1dP2[n].Text = "X=";
+      }
+      else if (cboNear1dDir[n].SelectedIndex == 2)
+      {
+        lblNear1dP1[n].Text = "X=";
+        lblNear1dP2[n].Text = "Y=";
+      }
+    }
+  }
+}
