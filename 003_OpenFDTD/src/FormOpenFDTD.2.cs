@@ -496,6 +496,404 @@ namespace OpenFDTD
 		}
 
 		////////////////////////////////////////////
+		// Read ofd file
+		////////////////////////////////////////////
+
+		/// <summary>
+		/// ofd ファイルの入力: WriteFile の書く各行を入力欄と Unit に戻す (長さは m から現在の単位へ)
+		/// </summary>
+		private void ReadFile(string path, string program = "OpenFDTD")
+		{
+			using(StreamReader sr = new StreamReader(path, Encoding.Default))
+			{
+				try
+				{
+					Regex regex = new Regex(@"\s+");
+					string[] st_stop = {"X", "Y", "Z", "V", "H"};
+					int nMaterial = 0, nFeed = 0, nLoad = 0, nPoint = 0, nFar1d = 0, nNear1d = 0, nNear2d = 0;
+
+					// a length in metres, as text in the unit in use
+					string FromM(string m)
+					{
+						return (double.Parse(m) / dScale[iScale]).ToString();
+					}
+					// sections and divisions of one axis, in both input modes
+					void ReadMesh(string[] q, TextBox[] sec, NumericUpDown[] div, TextBox multi)
+					{
+						string[] t = new string[q.Length];
+						for(int i=0; i<q.Length; i++)
+						{
+							t[i] = (i%2==1) ? q[i] : FromM(q[i]);
+							if(i/2 >= sec.Length) continue;
+							if(i%2 == 0) sec[i/2].Text = t[i];
+							else div[i/2].Value = decimal.Parse(t[i]);
+						}
+						multi.Text = utils.Token2MultiLine(t);
+					}
+					// q[k]: 1 = automatic scale, 2 = minimum, maximum and divisions follow
+					void PlotFreq(string[] q, int k, CheckBox chk, CheckBox auto, TextBox min, TextBox max, NumericUpDown div)
+					{
+						chk.Checked = true;
+						auto.Checked = (q[k] == "1");
+						if(q.Length > k + 3)
+						{
+							min.Text = q[k+1];
+							max.Text = q[k+2];
+							div.Value = decimal.Parse(q[k+3]);
+						}
+					}
+
+					string line = sr.ReadLine();
+					if(line == null || !line.StartsWith(program))
+					{
+						throw new Exception(Path.GetFileName(path) + " : not " + program + " data");
+					}
+					nUnit = 0;
+					while((line = sr.ReadLine()) != null && line.Trim() != "end")
+					{
+						int eq = line.IndexOf('=');
+						string value = (eq < 0) ? String.Empty : line.Substring(eq + 1).Trim();
+						if(value == String.Empty) continue;
+						string[] p = regex.Split(value);
+						switch(line.Substring(0, eq).Trim())
+						{
+							case "title":
+								txtTitle.Text = value;
+								break;
+							case "xmesh":
+								ReadMesh(p, txtXsection, nudXdivision, txtXmesh);
+								break;
+							case "ymesh":
+								ReadMesh(p, txtYsection, nudYdivision, txtYmesh);
+								break;
+							case "zmesh":
+								ReadMesh(p, txtZsection, nudZdivision, txtZmesh);
+								break;
+							case "material":
+								chkMaterialNo[nMaterial].Checked = true;
+								chkDispersion[nMaterial].Checked = (p[0] == "2");
+								txtMaterial1[nMaterial].Text = p[1];
+								txtMaterial2[nMaterial].Text = p[2];
+								txtMaterial3[nMaterial].Text = p[3];
+								txtMaterial4[nMaterial].Text = p[4];
+								txtMaterial5[nMaterial].Text = String.Join(" ", p, 5, p.Length - 5);
+								nMaterial++;
+								break;
+							case "geometry":
+								Unit[nUnit] = new Unit_t();
+								Unit[nUnit].material = int.Parse(p[0]);
+								Unit[nUnit].shape = int.Parse(p[1]);
+								for(int i=0; i<8 && i+2<p.Length; i++)
+								{
+									Unit[nUnit].g[i] = double.Parse(p[i+2]);
+								}
+								nUnit++;
+								break;
+							case "name":
+								Unit[nUnit - 1].name = value;
+								break;
+							case "feed":
+								rbnFeed.Checked = chkFeedNo[nFeed].Checked = true;
+								cboFeedDir[nFeed].SelectedItem = p[0];
+								txtFeed1[nFeed].Text = FromM(p[1]);
+								txtFeed2[nFeed].Text = FromM(p[2]);
+								txtFeed3[nFeed].Text = FromM(p[3]);
+								txtFeed4[nFeed].Text = p[4];
+								txtFeed5[nFeed].Text = p[5];
+								txtFeed6[nFeed].Text = p[6];
+								nFeed++;
+								break;
+							case "rfeed":
+								txtrFeed.Text = value;
+								break;
+							case "planewave":
+								rbnPlanewave.Checked = true;
+								txtPlanewaveTheta.Text = p[0];
+								txtPlanewavePhi.Text = p[1];
+								rbnPlanewavePol0.Checked = (p[2] == "1");
+								rbnPlanewavePol1.Checked = (p[2] != "1");
+								break;
+							case "load":
+								chkLoadNo[nLoad].Checked = true;
+								cboLoadDir[nLoad].SelectedItem = p[0];
+								txtLoad1[nLoad].Text = FromM(p[1]);
+								txtLoad2[nLoad].Text = FromM(p[2]);
+								txtLoad3[nLoad].Text = FromM(p[3]);
+								cboLoadType[nLoad].SelectedItem = p[4];
+								txtLoad4[nLoad].Text = p[5];
+								nLoad++;
+								break;
+							case "point":
+								chkPointNo[nPoint].Checked = true;
+								cboPointDir[nPoint].SelectedItem = p[0];
+								txtPoint1[nPoint].Text = FromM(p[1]);
+								txtPoint2[nPoint].Text = FromM(p[2]);
+								txtPoint3[nPoint].Text = FromM(p[3]);
+								if(p.Length > 4)
+								{
+									cboPointProp.SelectedItem = p[4];
+								}
+								nPoint++;
+								break;
+							case "abc":
+								rbnABC1.Checked = (p[0] == "1");
+								nudPML0.Value = decimal.Parse(p[1]);
+								txtPML1.Text = p[2];
+								txtPML2.Text = p[3];
+								break;
+							case "pbc":
+								chkPBCx.Checked = (p[0] == "1");
+								chkPBCy.Checked = (p[1] == "1");
+								chkPBCz.Checked = (p[2] == "1");
+								break;
+							case "frequency1":
+								txtFreq1S.Text = p[0];
+								txtFreq1E.Text = p[1];
+								nudFreq1N.Value = decimal.Parse(p[2]);
+								break;
+							case "frequency2":
+								txtFreq2S.Text = p[0];
+								txtFreq2E.Text = p[1];
+								nudFreq2N.Value = decimal.Parse(p[2]);
+								break;
+							case "pulsewidth":
+								chkPulsewidth.Checked = true;
+								txtPulsewidth.Text = value;
+								break;
+							case "timestep":
+								chkTimestep.Checked = true;
+								txtTimestep.Text = value;
+								break;
+							case "solver":
+								nudMaxIter.Value = decimal.Parse(p[0]);
+								nudNout.Value = decimal.Parse(p[1]);
+								txtConverg.Text = p[2];
+								break;
+							case "plotiter":
+								chkPlotIter.Checked = (value == "1");
+								break;
+							case "plotfeed":
+								chkPlotFeed.Checked = (value == "1");
+								break;
+							case "plotpoint":
+								chkPlotPoint.Checked = (value == "1");
+								break;
+							case "matchingloss":
+								chkMatchingLoss.Checked = (value == "1");
+								break;
+							case "plotsmith":
+								chkPlotFreq0.Checked = (value == "1");
+								break;
+							case "plotzin":
+								PlotFreq(p, 0, chkPlotFreq1, chkPlotFreq1Auto, txtPlotFreq1Min, txtPlotFreq1Max, nudPlotFreq1);
+								break;
+							case "plotyin":
+								// [S] in the file, [mS] on the form
+								PlotFreq(p, 0, chkPlotFreq2, chkPlotFreq2Auto, txtPlotFreq2Min, txtPlotFreq2Max, nudPlotFreq2);
+								if(p.Length > 3)
+								{
+									txtPlotFreq2Min.Text = (double.Parse(p[1]) * 1000).ToString();
+									txtPlotFreq2Max.Text = (double.Parse(p[2]) * 1000).ToString();
+								}
+								break;
+							case "plotref":
+								PlotFreq(p, 0, chkPlotFreq3, chkPlotFreq3Auto, txtPlotFreq3Min, txtPlotFreq3Max, nudPlotFreq3);
+								break;
+							case "plotspara":
+								PlotFreq(p, 0, chkPlotFreq4, chkPlotFreq4Auto, txtPlotFreq4Min, txtPlotFreq4Max, nudPlotFreq4);
+								break;
+							case "plotcoupling":
+								PlotFreq(p, 0, chkPlotFreq5, chkPlotFreq5Auto, txtPlotFreq5Min, txtPlotFreq5Max, nudPlotFreq5);
+								break;
+							case "plotfar0d":
+								txtFar0dTheta.Text = p[0];
+								txtFar0dPhi.Text = p[1];
+								PlotFreq(p, 2, chkPlotFreq6, chkPlotFreq6Auto, txtPlotFreq6Min, txtPlotFreq6Max, nudPlotFreq6);
+								break;
+							case "freqdiv":
+								nudPlotFreqDiv.Value = decimal.Parse(value);
+								break;
+							case "plotfar1d":
+								chkFar1dNo[nFar1d].Checked = true;
+								cboFar1dDir[nFar1d].SelectedIndex = Array.IndexOf(st_stop, p[0]);
+								nudFar1dDiv[nFar1d].Value = decimal.Parse(p[1]);
+								if(p.Length > 2)
+								{
+									txtFar1dAngle[nFar1d].Text = p[2];
+								}
+								nFar1d++;
+								break;
+							case "far1dstyle":
+								rbnFar1dStyle0.Checked = (value == "0");
+								rbnFar1dStyle1.Checked = (value != "0");
+								break;
+							case "far1dcomponent":
+								chkFar1dComponent0.Checked = (p[0] == "1");
+								chkFar1dComponent1.Checked = (p[1] == "1");
+								chkFar1dComponent2.Checked = (p[2] == "1");
+								break;
+							case "far1ddb":
+								chkFar1dScaledB.Checked = (value == "1");
+								break;
+							case "far1dscale":
+								chkFar1dScale.Checked = false;
+								txtFar1dScaleMin.Text = p[0];
+								txtFar1dScaleMax.Text = p[1];
+								nudFar1dScaleDiv.Value = decimal.Parse(p[2]);
+								break;
+							case "far1dnorm":
+								chkFar1dNorm.Checked = (value == "1");
+								break;
+							case "plotfar2d":
+								chkFar2d.Checked = true;
+								nudFar2dDivision0.Value = decimal.Parse(p[0]);
+								nudFar2dDivision1.Value = decimal.Parse(p[1]);
+								break;
+							case "far2dcomponent":
+								CheckBox[] chkFar2dComponent = {chkFar2dComponent0, chkFar2dComponent1, chkFar2dComponent2, chkFar2dComponent3, chkFar2dComponent4, chkFar2dComponent5, chkFar2dComponent6};
+								for(int i=0; i<chkFar2dComponent.Length; i++)
+								{
+									chkFar2dComponent[i].Checked = (p[i] == "1");
+								}
+								break;
+							case "far2ddb":
+								chkFar2dScaledB.Checked = (value == "1");
+								break;
+							case "far2dscale":
+								chkFar2dScale.Checked = false;
+								txtFar2dScaleMin.Text = p[0];
+								txtFar2dScaleMax.Text = p[1];
+								break;
+							case "far2dobj":
+								txtFar2dObj.Text = value;
+								break;
+							case "plotnear1d":
+								chkNear1dNo[nNear1d].Checked = true;
+								cboNear1dComp[nNear1d].SelectedItem = p[0];
+								cboNear1dDir[nNear1d].SelectedItem = p[1];
+								txtNear1dP1[nNear1d].Text = FromM(p[2]);
+								txtNear1dP2[nNear1d].Text = FromM(p[3]);
+								nNear1d++;
+								break;
+							case "near1ddb":
+								chkNear1dScaledB.Checked = (value == "1");
+								break;
+							case "near1dscale":
+								chkNear1dScale.Checked = false;
+								txtNear1dScaleMin.Text = p[0];
+								txtNear1dScaleMax.Text = p[1];
+								nudNear1dScaleDiv.Value = decimal.Parse(p[2]);
+								break;
+							case "near1dnoinc":
+								chkNear1dNoinc.Checked = (value == "1");
+								break;
+							case "plotnear2d":
+								chkNear2dNo[nNear2d].Checked = true;
+								cboNear2dComp[nNear2d].SelectedItem = p[0];
+								cboNear2dDir[nNear2d].SelectedItem = p[1];
+								txtNear2dP0[nNear2d].Text = FromM(p[2]);
+								nNear2d++;
+								break;
+							case "near2ddim":
+								chkNear2d2d.Checked = (p[0] == "1");
+								chkNear2d3d.Checked = (p[1] == "1");
+								break;
+							case "near2ddb":
+								chkNear2dScaledB.Checked = (value == "1");
+								break;
+							case "near2dframe":
+								chkNear2d2dA.Checked = true;
+								nudNear2dFrame.Value = decimal.Parse(value);
+								break;
+							case "near2dscale":
+								chkNear2dScale.Checked = false;
+								txtNear2dScaleMin.Text = p[0];
+								txtNear2dScaleMax.Text = p[1];
+								break;
+							case "near2dcontour":
+								cboNear2dContour.SelectedIndex = int.Parse(value);
+								break;
+							case "near2dobj":
+								chkNear2dObj.Checked = (value == "1");
+								break;
+							case "near2dnoinc":
+								chkNear2dNoinc.Checked = (value == "1");
+								break;
+							case "near2dzoom":
+								chkNear2dZoom.Checked = true;
+								txtNear2dZoomH0.Text = FromM(p[0]);
+								txtNear2dZoomH1.Text = FromM(p[1]);
+								txtNear2dZoomV0.Text = FromM(p[2]);
+								txtNear2dZoomV1.Text = FromM(p[3]);
+								break;
+							case "window2d":
+								Width2d = int.Parse(p[0]);
+								Height2d = int.Parse(p[1]);
+								Font2d = int.Parse(p[2]);
+								Fontname2d = int.Parse(p[3]);
+								break;
+							case "window3d":
+								Width3d = int.Parse(p[0]);
+								Height3d = int.Parse(p[1]);
+								Font3d = int.Parse(p[2]);
+								Theta3d = double.Parse(p[3]);
+								Phi3d = double.Parse(p[4]);
+								break;
+							default:
+								break;
+						}
+					}
+				}
+				catch(Exception ex)
+				{
+					MessageBox.Show(ex.Message, "ReadFile");
+				}
+				// one unit always stays
+				nUnit = Math.Max(nUnit, 1);
+			}
+		}
+
+		/// <summary>
+		/// OpenTHFD ファイルの入力: 同じ行の規則で、このエディタにあるキーだけを読む
+		/// </summary>
+		private void ReadFile_Open_THFD(string path)
+		{
+			ReadFile(path, "OpenTHFD");
+		}
+
+		/// <summary>
+		/// EEM-FDM ファイルの入力: 同じ行の規則で、このエディタにあるキーだけを読む
+		/// </summary>
+		private void ReadFile_EEM_FDM(string path)
+		{
+			ReadFile(path, "EEM-FDM");
+		}
+
+		/// <summary>
+		/// 現在の単位で入力された長さを m 単位の文字列にする
+		/// </summary>
+		private string ToM(string s)
+		{
+			return (double.Parse(s) * dScale[iScale]).ToString();
+		}
+
+		/// <summary>
+		/// 物性値の一覧: 0,1 は固定 (ファイルには書かない), 2 からは物性値の行の値と名前
+		/// (先頭から続けてチェックされた行), 戻り値は物性値の数
+		/// </summary>
+		private int GetMaterialList(string[] name)
+		{
+			name[0] = bJapanese ? "真空" : "vacuum";
+			name[1] = bJapanese ? "完全導体" : "PEC";
+			int n = 2;
+			for(int i=0; i<chkMaterialNo.Length && chkMaterialNo[i].Checked && n<name.Length; i++, n++)
+			{
+				name[n] = txtMaterial1[i].Text.Trim() + " " + txtMaterial2[i].Text.Trim() + " " + txtMaterial3[i].Text.Trim() + " " + txtMaterial4[i].Text.Trim() + " " + txtMaterial5[i].Text.Trim();
+			}
+			return n;
+		}
+
+		////////////////////////////////////////////
 		// Load unit
 		////////////////////////////////////////////
 
@@ -826,6 +1224,122 @@ namespace OpenFDTD
 			}
 		}
 
+		private void mnuVersion_Click(object sender, System.EventArgs e)
+		{
+			Version ver = new Version(Application.ProductVersion);
+			MessageBox.Show(Application.ProductName + "\nVersion " + ver.Major + "." + ver.Minor, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+		}
+
+		private void mnuCalc_Click(object sender, System.EventArgs e)
+		{
+			// the node rows made at start: a new maximum counts from the next start
+			using(frmCalc dlg = new frmCalc(bMPINode.Length, bJapanese))
+			{
+				dlg.rbnSolver0.Checked = bSolver;
+				dlg.rbnSolver1.Checked = !bSolver;
+				dlg.rbnCPU.Checked = bCPU;
+				dlg.rbnGPU.Checked = !bCPU;
+				dlg.nudCPUThread.Value = nCPUThread;
+				dlg.chkGPUUM.Checked = bGPUUM;
+				dlg.nudGPUDevice.Value = iGPUDevice;
+				dlg.chkMPI.Checked = bMPI;
+				for(int i=0; i<nMPINode; i++)
+				{
+					dlg.chkMPINode[i].Checked = bMPINode[i];
+					dlg.txtMPIHost[i].Text = sMPIHost[i];
+					dlg.nudMPIProcess[i].Value = nMPIProcess[i];
+				}
+				if(dlg.ShowDialog() == DialogResult.OK)
+				{
+					bSolver = dlg.rbnSolver0.Checked;
+					bCPU = dlg.rbnCPU.Checked;
+					nCPUThread = (int)dlg.nudCPUThread.Value;
+					bGPUUM = dlg.chkGPUUM.Checked;
+					iGPUDevice = (int)dlg.nudGPUDevice.Value;
+					bMPI = dlg.chkMPI.Checked;
+					nMPINode = 0;
+					for(int i=0; i<bMPINode.Length; i++)
+					{
+						bMPINode[i] = dlg.chkMPINode[i].Checked;
+						sMPIHost[i] = dlg.txtMPIHost[i].Text.Trim();
+						nMPIProcess[i] = (int)dlg.nudMPIProcess[i].Value;
+						if(bMPINode[i] || sMPIHost[i] != String.Empty)
+						{
+							nMPINode = i + 1;
+						}
+					}
+				}
+			}
+		}
+
+		private void mnuOption_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				using(frmOption dlg = new frmOption(bJapanese))
+				{
+					RadioButton[] rbnUnit = {dlg.rbnUnit0, dlg.rbnUnit1, dlg.rbnUnit2, dlg.rbnUnit3};
+					dlg.nudMaxMesh.Value = MaxMesh;
+					dlg.nudMaxMaterial.Value = MaxMaterial;
+					dlg.nudMaxGeometry.Value = MaxGeometry;
+					dlg.nudMaxFeed.Value = MaxFeed;
+					dlg.nudMaxPoint.Value = MaxPoint;
+					dlg.nudMaxLoad.Value = MaxLoad;
+					dlg.nudMaxFar0d.Value = MaxFar0d;
+					dlg.nudMaxFar1d.Value = MaxFar1d;
+					dlg.nudMaxNear1d.Value = MaxNear1d;
+					dlg.nudMaxNear2d.Value = MaxNear2d;
+					dlg.nudMaxNode.Value = MaxNode;
+					rbnUnit[iScale].Checked = true;
+					dlg.rbnEv0.Checked = bEv;
+					dlg.rbnEv1.Checked = !bEv;
+					dlg.nudWindow2d0.Value = Width2d;
+					dlg.nudWindow2d1.Value = Height2d;
+					dlg.nudWindow2d2.Value = Font2d;
+					dlg.cboWindow2d0.SelectedIndex = Fontname2d;
+					dlg.nudWindow3d0.Value = Width3d;
+					dlg.nudWindow3d1.Value = Height3d;
+					dlg.nudWindow3d2.Value = Font3d;
+					dlg.txtWindows3d0.Text = Theta3d.ToString();
+					dlg.txtWindows3d1.Text = Phi3d.ToString();
+					dlg.chkClose.Checked = bClose;
+					if(dlg.ShowDialog() == DialogResult.OK)
+					{
+						// the maximum counts take effect at the next start
+						MaxMesh = (int)dlg.nudMaxMesh.Value;
+						MaxMaterial = (int)dlg.nudMaxMaterial.Value;
+						MaxGeometry = (int)dlg.nudMaxGeometry.Value;
+						MaxFeed = (int)dlg.nudMaxFeed.Value;
+						MaxPoint = (int)dlg.nudMaxPoint.Value;
+						MaxLoad = (int)dlg.nudMaxLoad.Value;
+						MaxFar0d = (int)dlg.nudMaxFar0d.Value;
+						MaxFar1d = (int)dlg.nudMaxFar1d.Value;
+						MaxNear1d = (int)dlg.nudMaxNear1d.Value;
+						MaxNear2d = (int)dlg.nudMaxNear2d.Value;
+						MaxNode = (int)dlg.nudMaxNode.Value;
+						int iOld = iScale;
+						iScale = Array.FindIndex(rbnUnit, r => r.Checked);
+						UpdateUnit(iOld);
+						bEv = dlg.rbnEv0.Checked;
+						Width2d = (int)dlg.nudWindow2d0.Value;
+						Height2d = (int)dlg.nudWindow2d1.Value;
+						Font2d = (int)dlg.nudWindow2d2.Value;
+						Fontname2d = dlg.cboWindow2d0.SelectedIndex;
+						Width3d = (int)dlg.nudWindow3d0.Value;
+						Height3d = (int)dlg.nudWindow3d1.Value;
+						Font3d = (int)dlg.nudWindow3d2.Value;
+						Theta3d = double.Parse(dlg.txtWindows3d0.Text);
+						Phi3d = double.Parse(dlg.txtWindows3d1.Text);
+						bClose = dlg.chkClose.Checked;
+					}
+				}
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, Application.ProductName);
+			}
+		}
+
 		private void btnEv2d_Click(object sender, System.EventArgs e)
 		{
 			try
@@ -873,7 +1387,7 @@ namespace OpenFDTD
 					if(bEv)
 					{
 						Process prc = new Process();
-						prc.StartInfo.FileName = "ev3d.exe";
+						prc.StartInfo.FileName = "ev3d_otk.exe";
 						prc.StartInfo.Arguments = "-w " + Width3d.ToString() + " -h " + Height3d.ToString() + " -theta " + Theta3d.ToString() + " -phi " + Phi3d.ToString() + " " + path;
 						prc.Start();
 						prc.Dispose();

@@ -6,6 +6,158 @@ namespace OpenFDTD
 {
   public partial class FormOpenFDTD : System.Windows.Forms.Form
   {
+    private void MakeMeshControl()
+    {
+      try
+      {
+        MakeMeshColumn(pnlXmesh, "X", out lblXsection, out txtXsection, out lblXdivision, out nudXdivision);
+        MakeMeshColumn(pnlYmesh, "Y", out lblYsection, out txtYsection, out lblYdivision, out nudYdivision);
+        MakeMeshColumn(pnlZmesh, "Z", out lblZsection, out txtZsection, out lblZdivision, out nudZdivision);
+      }
+      catch (Exception ex)
+      {
+        MessageBox.Show(ex.Message, "MakeMeshControl");
+      }
+    }
+
+    // one axis: MaxMesh+1 section coordinates with the number of divisions between each two
+    private void MakeMeshColumn(Panel pnl, string axis, out Label[] lblSection, out TextBox[] txtSection, out Label[] lblDivision, out NumericUpDown[] nudDivision)
+    {
+      int pDef = Font.Height + 8;
+      lblSection = new Label[MaxMesh + 1];
+      txtSection = new TextBox[MaxMesh + 1];
+      lblDivision = new Label[MaxMesh];
+      nudDivision = new NumericUpDown[MaxMesh];
+      for (int i = 0; i <= MaxMesh; i++)
+      {
+        int t = 10 + 2 * i * pDef;
+
+        lblSection[i] = new Label();
+        txtSection[i] = new TextBox();
+        pnl.Controls.Add(lblSection[i]);
+        pnl.Controls.Add(txtSection[i]);
+        lblSection[i].Top = t + 3;
+        txtSection[i].Top = t;
+        lblSection[i].Width = 40;
+        txtSection[i].Width = 100;
+        lblSection[i].Left = 10;
+        txtSection[i].Left = lblSection[i].Left + lblSection[i].Width + 5;
+        lblSection[i].Text = axis + i.ToString();
+        txtSection[i].TextAlign = HorizontalAlignment.Right;
+
+        if (i == MaxMesh) break;
+
+        lblDivision[i] = new Label();
+        nudDivision[i] = new NumericUpDown();
+        pnl.Controls.Add(lblDivision[i]);
+        pnl.Controls.Add(nudDivision[i]);
+        lblDivision[i].Top = t + pDef + 3;
+        nudDivision[i].Top = t + pDef;
+        lblDivision[i].Width = 40;
+        nudDivision[i].Width = 80;
+        lblDivision[i].Left = 30;
+        nudDivision[i].Left = txtSection[i].Left + 20;
+        lblDivision[i].Text = "N" + (i + 1).ToString();
+        nudDivision[i].Minimum = 1;
+        nudDivision[i].Maximum = 100000;
+        nudDivision[i].Value = 10;
+      }
+    }
+
+    private void MakeMaterialControl()
+    {
+      try
+      {
+        // materials 0 and 1 are fixed, so the rows are the materials 2 .. MaxMaterial-1
+        int nRow = MaxMaterial - 2;
+        int pDef = Font.Height + 8;
+        lblMaterialNo = new Label[nRow];
+        chkMaterialNo = new CheckBox[nRow];
+        chkDispersion = new CheckBox[nRow];
+        txtMaterial1 = new TextBox[nRow];
+        txtMaterial2 = new TextBox[nRow];
+        txtMaterial3 = new TextBox[nRow];
+        txtMaterial4 = new TextBox[nRow];
+        txtMaterial5 = new TextBox[nRow];
+        for (int i = 0; i < nRow; i++)
+        {
+          lblMaterialNo[i] = new Label();
+          chkMaterialNo[i] = new CheckBox();
+          chkDispersion[i] = new CheckBox();
+          txtMaterial1[i] = new TextBox();
+          txtMaterial2[i] = new TextBox();
+          txtMaterial3[i] = new TextBox();
+          txtMaterial4[i] = new TextBox();
+          txtMaterial5[i] = new TextBox();
+
+          pnlMaterial.Controls.Add(lblMaterialNo[i]);
+          pnlMaterial.Controls.Add(chkMaterialNo[i]);
+          pnlMaterial.Controls.Add(txtMaterial1[i]);
+          pnlMaterial.Controls.Add(txtMaterial2[i]);
+          pnlMaterial.Controls.Add(txtMaterial3[i]);
+          pnlMaterial.Controls.Add(txtMaterial4[i]);
+          pnlMaterial.Controls.Add(chkDispersion[i]);
+          pnlMaterial.Controls.Add(txtMaterial5[i]);
+
+          int t = 10 + i * pDef;
+
+          lblMaterialNo[i].Top = t + 3;
+          chkMaterialNo[i].Top = chkDispersion[i].Top = t + 2;
+          txtMaterial1[i].Top = txtMaterial2[i].Top = txtMaterial3[i].Top = txtMaterial4[i].Top = txtMaterial5[i].Top = t;
+
+          lblMaterialNo[i].Width = 40;
+          chkMaterialNo[i].Width = 20;
+          txtMaterial1[i].Width = 100;
+          txtMaterial2[i].Width = 100;
+          txtMaterial3[i].Width = 100;
+          txtMaterial4[i].Width = 100;
+          chkDispersion[i].Width = 20;
+          txtMaterial5[i].Width = 150;
+
+          lblMaterialNo[i].Left = 15;
+          chkMaterialNo[i].Left = lblMaterialNo[i].Left + lblMaterialNo[i].Width + 5;
+          txtMaterial1[i].Left = chkMaterialNo[i].Left + chkMaterialNo[i].Width + 5;
+          txtMaterial2[i].Left = txtMaterial1[i].Left + txtMaterial1[i].Width + 5;
+          txtMaterial3[i].Left = txtMaterial2[i].Left + txtMaterial2[i].Width + 5;
+          txtMaterial4[i].Left = txtMaterial3[i].Left + txtMaterial3[i].Width + 5;
+          chkDispersion[i].Left = txtMaterial4[i].Left + txtMaterial4[i].Width + 15;
+          txtMaterial5[i].Left = chkDispersion[i].Left + chkDispersion[i].Width + 30;
+
+          lblMaterialNo[i].Text = (i + 2).ToString();
+
+          txtMaterial1[i].Text = "1";
+          txtMaterial2[i].Text = "0";
+          txtMaterial3[i].Text = "1";
+          txtMaterial4[i].Text = "0";
+          txtMaterial1[i].TextAlign = txtMaterial2[i].TextAlign = txtMaterial3[i].TextAlign = txtMaterial4[i].TextAlign = HorizontalAlignment.Right;
+
+          chkDispersion[i].Enabled = txtMaterial1[i].Enabled = txtMaterial2[i].Enabled = txtMaterial3[i].Enabled = txtMaterial4[i].Enabled = txtMaterial5[i].Enabled = false;
+
+          chkMaterialNo[i].CheckedChanged += new System.EventHandler(this.chkMaterialNo_CheckedChanged);
+        }
+      }
+      catch (Exception ex)
+      {
+        MessageBox.Show(ex.Message, "MakeMaterialControl");
+      }
+    }
+
+    private void chkMaterialNo_CheckedChanged(object sender, System.EventArgs e)
+    {
+      int n = 0;
+
+      for (int i = 0; i < chkMaterialNo.Length; i++)
+      {
+        if (sender == chkMaterialNo[i])
+        {
+          n = i;
+          break;
+        }
+      }
+
+      chkDispersion[n].Enabled = txtMaterial1[n].Enabled = txtMaterial2[n].Enabled = txtMaterial3[n].Enabled = txtMaterial4[n].Enabled = txtMaterial5[n].Enabled = chkMaterialNo[n].Checked;
+    }
+
     private void MakeFeedControl()
     {
       try
@@ -286,6 +438,88 @@ namespace OpenFDTD
       cboLoadDir[n].Enabled = cboLoadType[n].Enabled = txtLoad1[n].Enabled = txtLoad2[n].Enabled = txtLoad3[n].Enabled = txtLoad4[n].Enabled = chkLoadNo[n].Checked;
     }
 
+    private void MakeFar1dControl()
+    {
+      try
+      {
+        int pDef = Font.Height + 8;
+        lblFar1dNo = new Label[MaxFar1d];
+        chkFar1dNo = new CheckBox[MaxFar1d];
+        cboFar1dDir = new ComboBox[MaxFar1d];
+        nudFar1dDiv = new NumericUpDown[MaxFar1d];
+        txtFar1dAngle = new TextBox[MaxFar1d];
+        for (int i = 0; i < MaxFar1d; i++)
+        {
+          lblFar1dNo[i] = new Label();
+          chkFar1dNo[i] = new CheckBox();
+          cboFar1dDir[i] = new ComboBox();
+          nudFar1dDiv[i] = new NumericUpDown();
+          txtFar1dAngle[i] = new TextBox();
+
+          pnlFar1d.Controls.Add(lblFar1dNo[i]);
+          pnlFar1d.Controls.Add(chkFar1dNo[i]);
+          pnlFar1d.Controls.Add(cboFar1dDir[i]);
+          pnlFar1d.Controls.Add(nudFar1dDiv[i]);
+          pnlFar1d.Controls.Add(txtFar1dAngle[i]);
+
+          int t = 10 + i * pDef;
+
+          lblFar1dNo[i].Top = t + 3;
+          chkFar1dNo[i].Top = t + 2;
+          cboFar1dDir[i].Top = nudFar1dDiv[i].Top = txtFar1dAngle[i].Top = t;
+
+          lblFar1dNo[i].Width = 30;
+          chkFar1dNo[i].Width = 20;
+          cboFar1dDir[i].Width = 70;
+          nudFar1dDiv[i].Width = 70;
+          txtFar1dAngle[i].Width = 70;
+
+          lblFar1dNo[i].Left = 10;
+          chkFar1dNo[i].Left = lblFar1dNo[i].Left + lblFar1dNo[i].Width + 5;
+          cboFar1dDir[i].Left = chkFar1dNo[i].Left + chkFar1dNo[i].Width + 10;
+          nudFar1dDiv[i].Left = cboFar1dDir[i].Left + cboFar1dDir[i].Width + 15;
+          txtFar1dAngle[i].Left = nudFar1dDiv[i].Left + nudFar1dDiv[i].Width + 15;
+
+          lblFar1dNo[i].Text = (i + 1).ToString();
+
+          cboFar1dDir[i].DropDownStyle = ComboBoxStyle.DropDownList;
+          cboFar1dDir[i].Items.Clear();
+          cboFar1dDir[i].Items.AddRange(new object[] { "X", "Y", "Z", "V", "H" });
+          cboFar1dDir[i].SelectedIndex = 0;
+
+          nudFar1dDiv[i].Minimum = 1;
+          nudFar1dDiv[i].Maximum = 360;
+          nudFar1dDiv[i].Value = 72;
+          txtFar1dAngle[i].Text = "0";
+          txtFar1dAngle[i].TextAlign = HorizontalAlignment.Right;
+
+          cboFar1dDir[i].Enabled = nudFar1dDiv[i].Enabled = txtFar1dAngle[i].Enabled = false;
+
+          chkFar1dNo[i].CheckedChanged += new System.EventHandler(this.chkFar1dNo_CheckedChanged);
+        }
+      }
+      catch (Exception ex)
+      {
+        MessageBox.Show(ex.Message, "MakeFar1dControl");
+      }
+    }
+
+    private void chkFar1dNo_CheckedChanged(object sender, System.EventArgs e)
+    {
+      int n = 0;
+
+      for (int i = 0; i < chkFar1dNo.Length; i++)
+      {
+        if (sender == chkFar1dNo[i])
+        {
+          n = i;
+          break;
+        }
+      }
+
+      cboFar1dDir[n].Enabled = nudFar1dDiv[n].Enabled = txtFar1dAngle[n].Enabled = chkFar1dNo[n].Checked;
+    }
+
     private void MakeNear1dControl()
     {
       try
@@ -420,6 +654,107 @@ namespace OpenFDTD
         lblNear1dP1[n].Text = "X=";
         lblNear1dP2[n].Text = "Y=";
       }
+    }
+
+    private void MakeNear2dControl()
+    {
+      try
+      {
+        int pDef = Font.Height + 8;
+        lblNear2dNo = new Label[MaxNear2d];
+        chkNear2dNo = new CheckBox[MaxNear2d];
+        cboNear2dComp = new ComboBox[MaxNear2d];
+        cboNear2dDir = new ComboBox[MaxNear2d];
+        lblNear2dP0 = new Label[MaxNear2d];
+        txtNear2dP0 = new TextBox[MaxNear2d];
+        for (int i = 0; i < MaxNear2d; i++)
+        {
+          lblNear2dNo[i] = new Label();
+          chkNear2dNo[i] = new CheckBox();
+          cboNear2dComp[i] = new ComboBox();
+          cboNear2dDir[i] = new ComboBox();
+          lblNear2dP0[i] = new Label();
+          txtNear2dP0[i] = new TextBox();
+
+          pnlNear2d.Controls.Add(lblNear2dNo[i]);
+          pnlNear2d.Controls.Add(chkNear2dNo[i]);
+          pnlNear2d.Controls.Add(cboNear2dComp[i]);
+          pnlNear2d.Controls.Add(cboNear2dDir[i]);
+          pnlNear2d.Controls.Add(lblNear2dP0[i]);
+          pnlNear2d.Controls.Add(txtNear2dP0[i]);
+
+          int t = 10 + i * pDef;
+
+          lblNear2dNo[i].Top = lblNear2dP0[i].Top = t + 3;
+          chkNear2dNo[i].Top = t + 2;
+          cboNear2dComp[i].Top = cboNear2dDir[i].Top = txtNear2dP0[i].Top = t;
+
+          lblNear2dNo[i].Width = 30;
+          chkNear2dNo[i].Width = 20;
+          cboNear2dComp[i].Width = 70;
+          cboNear2dDir[i].Width = 70;
+          lblNear2dP0[i].Width = 30;
+          txtNear2dP0[i].Width = 80;
+
+          lblNear2dNo[i].Left = 10;
+          chkNear2dNo[i].Left = lblNear2dNo[i].Left + lblNear2dNo[i].Width + 5;
+          cboNear2dComp[i].Left = chkNear2dNo[i].Left + chkNear2dNo[i].Width + 10;
+          cboNear2dDir[i].Left = cboNear2dComp[i].Left + cboNear2dComp[i].Width + 5;
+          lblNear2dP0[i].Left = cboNear2dDir[i].Left + cboNear2dDir[i].Width + 10;
+          txtNear2dP0[i].Left = lblNear2dP0[i].Left + lblNear2dP0[i].Width;
+
+          lblNear2dNo[i].Text = (i + 1).ToString();
+
+          txtNear2dP0[i].Text = "0";
+
+          lblNear2dP0[i].Text = "X=";
+
+          cboNear2dDir[i].DropDownStyle = ComboBoxStyle.DropDownList;
+          cboNear2dDir[i].Items.Clear();
+          cboNear2dDir[i].Items.AddRange(new object[] { "X", "Y", "Z" });
+          cboNear2dDir[i].SelectedIndex = 0;
+
+          cboNear2dComp[i].DropDownStyle = ComboBoxStyle.DropDownList;
+          cboNear2dComp[i].Items.Clear();
+          cboNear2dComp[i].Items.AddRange(new object[] { "E", "Ex", "Ey", "Ez", "H", "Hx", "Hy", "Hz" });
+          cboNear2dComp[i].SelectedIndex = 0;
+          cboNear2dComp[i].MaxDropDownItems = cboNear2dComp[i].Items.Count;
+
+          txtNear2dP0[i].TextAlign = HorizontalAlignment.Right;
+
+          cboNear2dComp[i].Enabled = cboNear2dDir[i].Enabled = lblNear2dP0[i].Enabled = txtNear2dP0[i].Enabled = false;
+
+          chkNear2dNo[i].CheckedChanged += new System.EventHandler(this.chkNear2dNo_CheckedChanged);
+          cboNear2dDir[i].SelectedIndexChanged += new System.EventHandler(this.cboNear2dDir_SelectedIndexChanged);
+        }
+      }
+      catch (Exception ex)
+      {
+        MessageBox.Show(ex.Message, "MakeNear2dControl");
+      }
+    }
+
+    private void chkNear2dNo_CheckedChanged(object sender, System.EventArgs e)
+    {
+      int n = 0;
+
+      for (int i = 0; i < chkNear2dNo.Length; i++)
+      {
+        if (sender == chkNear2dNo[i])
+        {
+          n = i;
+          break;
+        }
+      }
+
+      cboNear2dComp[n].Enabled = cboNear2dDir[n].Enabled = lblNear2dP0[n].Enabled = txtNear2dP0[n].Enabled = chkNear2dNo[n].Checked;
+    }
+
+    // the plane is normal to its direction, at the position that the label names
+    private void cboNear2dDir_SelectedIndexChanged(object sender, System.EventArgs e)
+    {
+      int n = Array.IndexOf(cboNear2dDir, sender);
+      lblNear2dP0[n].Text = cboNear2dDir[n].SelectedItem.ToString() + "=";
     }
   }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
@@ -53,6 +54,7 @@ namespace OpenFDTD {
     private bool[] bMPINode;                 // Node use
     private string[] sMPIHost;               // Hostname     1-MaxNode
     private int[] nMPIProcess;               // Number of processes
+    private List<KeyValuePair<Control, object>> InitialValue;  // first value of every input
 
     //
     // Field Form Initialization
@@ -559,6 +561,45 @@ namespace OpenFDTD {
       PlotGeometry();
     }
 
+    // every input back to its first value (the designer's, or the one its row was made with),
+    // kept at the first call; one geometry unit
+    private void Initialize() {
+      if (InitialValue == null) {
+        InitialValue = new List<KeyValuePair<Control, object>>();
+        KeepInitialValue(this);
+        // check boxes and radio buttons first, the values that they enable after them
+        InitialValue.Sort((a, b) => (b.Key is ButtonBase).CompareTo(a.Key is ButtonBase));
+      }
+      foreach (KeyValuePair<Control, object> v in InitialValue) {
+        switch (v.Key) {
+          case CheckBox chk: chk.Checked = (bool)v.Value; break;
+          case RadioButton rbn: rbn.Checked = (bool)v.Value; break;
+          case NumericUpDown nud: nud.Value = (decimal)v.Value; break;
+          case ComboBox cbo: cbo.SelectedIndex = (int)v.Value; break;
+          default: v.Key.Text = (string)v.Value; break;
+        }
+      }
+
+      nUnit = 1;
+      iUnit = 0;
+      Unit[0] = new Unit_t();
+      UpdateMaterialList(Unit[0].material);
+      LoadUnit();
+    }
+
+    private void KeepInitialValue(Control parent) {
+      foreach (Control c in parent.Controls) {
+        switch (c) {
+          case CheckBox chk: InitialValue.Add(new KeyValuePair<Control, object>(c, chk.Checked)); break;
+          case RadioButton rbn: InitialValue.Add(new KeyValuePair<Control, object>(c, rbn.Checked)); break;
+          case NumericUpDown nud: InitialValue.Add(new KeyValuePair<Control, object>(c, nud.Value)); break;
+          case ComboBox cbo: InitialValue.Add(new KeyValuePair<Control, object>(c, cbo.SelectedIndex)); break;
+          case TextBox txt: InitialValue.Add(new KeyValuePair<Control, object>(c, txt.Text)); break;
+          default: KeepInitialValue(c); break;
+        }
+      }
+    }
+
     private void mnuNew_Click(object sender, EventArgs e) {
       string s0 = bJapanese ? "新規作成します。現在のデータは消去されます。" : "initialize all data.";
       string s1 = bJapanese ? "新規作成" : "New";
@@ -611,6 +652,58 @@ namespace OpenFDTD {
     }
     #endregion
 
+    #region " unit number, material list, coordinate unit "
+    private void ShowUnitNumber() {
+      txtGeometryNo.Text = (iUnit + 1).ToString();
+      lblGeometryTotal.Text = "/" + nUnit.ToString();
+    }
+
+    // the geometry tab's material list from the material tab, iSelect chosen
+    private void UpdateMaterialList(int iSelect) {
+      string[] name = new string[MaxMaterial];
+      int nMaterial = GetMaterialList(name);
+      cboGeometryMaterial.Items.Clear();
+      for (int i = 0; i < nMaterial; i++) {
+        cboGeometryMaterial.Items.Add(i.ToString() + ": " + name[i]);
+      }
+      cboGeometryMaterial.SelectedIndex = Math.Max(0, Math.Min(iSelect, nMaterial - 1));
+    }
+
+    // the unit in use (iScale) in every label that shows a unit, and every shown length
+    // from the unit iOld into it
+    private void UpdateUnit(int iOld) {
+      if (iOld == iScale) return;
+      RelabelUnit(this, "[" + sScale[iOld] + "]", "[" + sScale[iScale] + "]");
+
+      double f = dScale[iOld] / dScale[iScale];
+      TextBox[][] length = { txtXsection, txtYsection, txtZsection,
+        txtFeed1, txtFeed2, txtFeed3, txtLoad1, txtLoad2, txtLoad3, txtPoint1, txtPoint2, txtPoint3,
+        txtNear1dP1, txtNear1dP2, txtNear2dP0,
+        new TextBox[] { txtNear2dZoomH0, txtNear2dZoomH1, txtNear2dZoomV0, txtNear2dZoomV1,
+          txtGeometry0a, txtGeometry0b, txtGeometry1a, txtGeometry1b, txtGeometry2a, txtGeometry2b, txtGeometry3a, txtGeometry3b } };
+      foreach (TextBox[] txt in length) {
+        foreach (TextBox t in txt) {
+          if (double.TryParse(t.Text, out double v)) t.Text = (v * f).ToString();
+        }
+      }
+      // the mesh text: section, division, section, ...
+      foreach (TextBox t in new TextBox[] { txtXmesh, txtYmesh, txtZmesh }) {
+        utils.Multiline2Token(t.Text, out string[] token);
+        for (int i = 0; i < token.Length; i += 2) {
+          if (double.TryParse(token[i], out double v)) token[i] = (v * f).ToString();
+        }
+        t.Text = utils.Token2MultiLine(token);
+      }
+    }
+
+    private void RelabelUnit(Control parent, string sOld, string sNew) {
+      foreach (Control c in parent.Controls) {
+        if (c is Label || c is ButtonBase || c is GroupBox) c.Text = c.Text.Replace(sOld, sNew);
+        RelabelUnit(c, sOld, sNew);
+      }
+    }
+    #endregion
+
     #region " mnuSave "
     private void mnuSave_Click(object sender, EventArgs e) {
       StoreUnit();
@@ -629,6 +722,337 @@ namespace OpenFDTD {
         SetCaption(Path.GetFileName(pathFile));
         mnuSave.Enabled = true;
       }
+    }
+    #endregion
+
+    #region " Ini "
+    // OpenFDTD.ini: the application's settings, one key=values line each
+    private void ReadIni() {
+      using (StreamReader sr = new StreamReader(fileIni)) {
+        try {
+          string line;
+          while ((line = sr.ReadLine()) != null) {
+            string[] keys = line.Split('=');
+            if (keys.Length < 2) continue;
+            string[] v = keys[1].Split(',');
+            switch (keys[0]) {
+              case "Window":
+                StartPosition = FormStartPosition.Manual;
+                Bounds = new Rectangle(Math.Max(0, int.Parse(v[0])), Math.Max(0, int.Parse(v[1])), int.Parse(v[2]), int.Parse(v[3]));
+                break;
+              case "Max":
+                MaxGeometry = int.Parse(v[0]);
+                MaxMesh = int.Parse(v[1]);
+                MaxNode = int.Parse(v[2]);
+                MaxMaterial = int.Parse(v[3]);
+                MaxFeed = int.Parse(v[4]);
+                MaxPoint = int.Parse(v[5]);
+                MaxLoad = int.Parse(v[6]);
+                MaxNear1d = int.Parse(v[7]);
+                MaxNear2d = int.Parse(v[8]);
+                MaxFar0d = int.Parse(v[9]);
+                MaxFar1d = int.Parse(v[10]);
+                Array.Resize(ref bMPINode, MaxNode);
+                Array.Resize(ref sMPIHost, MaxNode);
+                Array.Resize(ref nMPIProcess, MaxNode);
+                break;
+              case "Unit":
+                iScale = int.Parse(v[0]);
+                break;
+              case "Language":
+                bJapanese = bool.Parse(v[0]);
+                break;
+              case "Ev":
+                bEv = bool.Parse(v[0]);
+                break;
+              case "Window2d":
+                Width2d = int.Parse(v[0]);
+                Height2d = int.Parse(v[1]);
+                Font2d = int.Parse(v[2]);
+                Fontname2d = int.Parse(v[3]);
+                break;
+              case "Window3d":
+                Width3d = int.Parse(v[0]);
+                Height3d = int.Parse(v[1]);
+                Font3d = int.Parse(v[2]);
+                Theta3d = double.Parse(v[3]);
+                Phi3d = double.Parse(v[4]);
+                break;
+              case "Close":
+                bClose = bool.Parse(v[0]);
+                break;
+              case "Solver":
+                bSolver = bool.Parse(v[0]);
+                break;
+              case "CPU":
+                bCPU = bool.Parse(v[0]);
+                nCPUThread = int.Parse(v[1]);
+                break;
+              case "GPU":
+                bGPUUM = bool.Parse(v[0]);
+                iGPUDevice = int.Parse(v[1]);
+                break;
+              case "MPI":
+                bMPI = bool.Parse(v[0]);
+                nMPINode = Math.Min(int.Parse(v[1]), MaxNode);
+                break;
+              case "Node":
+                int i = int.Parse(v[0]);
+                if (i < MaxNode) {
+                  bMPINode[i] = bool.Parse(v[1]);
+                  sMPIHost[i] = v[2];
+                  nMPIProcess[i] = int.Parse(v[3]);
+                }
+                break;
+              default:
+                break;
+            }
+          }
+        }
+        catch (Exception e) {
+          MessageBox.Show(e.Message, "ReadIni");
+        }
+      }
+    }
+
+    private void WriteIni() {
+      using (StreamWriter sw = new StreamWriter(fileIni)) {
+        try {
+          Version ver = new Version(Application.ProductVersion);
+          sw.WriteLine("Version={0},{1}", ver.Major, ver.Minor);
+          sw.WriteLine("Window={0},{1},{2},{3}", Left, Top, Width, Height);
+          sw.WriteLine("Max={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10}", MaxGeometry, MaxMesh, MaxNode, MaxMaterial, MaxFeed, MaxPoint, MaxLoad, MaxNear1d, MaxNear2d, MaxFar0d, MaxFar1d);
+          sw.WriteLine("Unit={0}", iScale);
+          sw.WriteLine("Language={0}", bJapanese);
+          sw.WriteLine("Ev={0}", bEv);
+          sw.WriteLine("Window2d={0},{1},{2},{3}", Width2d, Height2d, Font2d, Fontname2d);
+          sw.WriteLine("Window3d={0},{1},{2},{3},{4}", Width3d, Height3d, Font3d, Theta3d, Phi3d);
+          sw.WriteLine("Close={0}", bClose);
+          sw.WriteLine("Solver={0}", bSolver);
+          sw.WriteLine("CPU={0},{1}", bCPU, nCPUThread);
+          sw.WriteLine("GPU={0},{1}", bGPUUM, iGPUDevice);
+          sw.WriteLine("MPI={0},{1}", bMPI, nMPINode);
+          for (int i = 0; i < nMPINode; i++) {
+            sw.WriteLine("Node={0},{1},{2},{3}", i, bMPINode[i], sMPIHost[i], nMPIProcess[i]);
+          }
+        }
+        catch (Exception e) {
+          MessageBox.Show(e.Message, "WriteIni");
+        }
+      }
+    }
+    #endregion
+
+    #region " mnuLanguage "
+    private void mnuLanguage0_Click(object sender, EventArgs e) {
+      bJapanese = true;
+      mnuLanguage();
+    }
+
+    private void mnuLanguage1_Click(object sender, EventArgs e) {
+      bJapanese = false;
+      mnuLanguage();
+    }
+
+    // every text of the form in Japanese (bJapanese) or English
+    private void mnuLanguage() {
+      bool b = bJapanese;
+      string u = "[" + sScale[iScale] + "]";
+      mnuLanguage0.Checked = b;
+      mnuLanguage1.Checked = !b;
+      btnMaterialHelp.Visible = b;  // not available in english
+
+      mnuFile.Text = b ? "ファイル(&F)" : "&File";
+      mnuNew.Text = b ? "新規作成(&N)" : "&New";
+      mnuOpen.Text = b ? "開く(&O)..." : "&Open...";
+      mnuSave.Text = b ? "上書き保存(&S)" : "&Save";
+      mnuSaveAs.Text = b ? "名前を付けて保存(&A)..." : "Save &As...";
+      mnuExit.Text = b ? "終了(&X)" : "E&xit";
+      mnuTool.Text = b ? "ツール(&T)" : "&Tool";
+      mnuCalc.Text = b ? "計算設定(&C)..." : "&Calculation...";
+      mnuOption.Text = b ? "オプション(&O)..." : "&Option...";
+      mnuLog.Text = b ? "数値出力(&G)" : "Numerical output(&G)";
+      mnuHelp.Text = b ? "ヘルプ(&H)" : "&Help";
+      mnuWeb.Text = b ? "OpenFDTDのページ(&O)..." : "&Web page...";
+      mnuVersion.Text = b ? "バージョン(&V)" : "&Version";
+      btnSolver.Text = b ? "計算" : "Calculate";
+      lblTitle.Text = b ? "タイトル:" : "title:";
+      lblXmesh.Text = b ? "X方向メッシュ" + u : "X mesh" + u;
+      tabGeneral.Text = b ? "全般" : "General";
+      grpPBC.Text = b ? "周期境界条件" : "periodic boundary";
+      chkPBCz.Text = b ? "Z方向" : "Z";
+      chkPBCy.Text = b ? "Y方向" : "Y";
+      chkPBCx.Text = b ? "X方向" : "X";
+      grpMisc.Text = b ? "計算条件オプション" : "options";
+      chkPulsewidth.Text = b ? "パルス幅[sec]:" : "pulse width[sec]:";
+      chkTimestep.Text = b ? "タイムステップ[sec]:" : "time step[sec]:";
+      grpSolver.Text = b ? "収束条件" : "convergence";
+      lblConverg.Text = b ? "収束判定条件:" : "tolerance:";
+      lblNout.Text = b ? "出力間隔:" : "output interval:";
+      lblMaxIter.Text = b ? "最大反復回数:" : "max iterations:";
+      grpABC.Text = b ? "吸収境界条件" : "absorbing boundary";
+      lblPML2.Text = b ? "反射係数R0:" : "R0:";
+      lblPML1.Text = b ? "次数M:" : "order M:";
+      lblPML0.Text = b ? "層数L:" : "layers L:";
+      rbnABC0.Text = b ? "Mur一次" : "Mur 1st";
+      grpFreq2.Text = b ? "遠方界・近傍界周波数" : "far/near field frequency";
+      lblFreq2N.Text = b ? "分割数:" : "divisions:";
+      lblFreq2E.Text = b ? "終了周波数[Hz]:" : "end[Hz]:";
+      lblFreq2S.Text = b ? "開始周波数[Hz]:" : "start[Hz]:";
+      grpFreq1.Text = b ? "給電点・観測点周波数" : "feed/point frequency";
+      lblFreq1N.Text = b ? "分割数:" : "divisions:";
+      lblFreq1E.Text = b ? "終了周波数[Hz]:" : "end[Hz]:";
+      lblFreq1S.Text = b ? "開始周波数[Hz]:" : "start[Hz]:";
+      tabMesh.Text = b ? "メッシュ" : "Mesh";
+      grpMeshMode.Text = b ? "入力方法" : "input";
+      rbnMeshMode1.Text = b ? "説明なし" : "text only";
+      rbnMeshMode0.Text = b ? "説明あり" : "with labels";
+      lblZmesh.Text = b ? "Z方向メッシュ" + u : "Z mesh" + u;
+      lblYmesh.Text = b ? "Y方向メッシュ" + u : "Y mesh" + u;
+      tabMaterial.Text = b ? "物性値・集中定数" : "Material/Load";
+      grpLoad.Text = b ? "集中定数" : "load";
+      lblLoad1.Text = b ? "向き" : "dir.";
+      grpMaterial.Text = b ? "物性値" : "material";
+      btnMaterialHelp.Text = b ? "注" : "Note";
+      lblMaterial5.Text = b ? "分散" : "disp.";
+      lblMaterial6.Text = b ? "名前" : "name";
+      lblMaterial4.Text = b ? "導磁率[1/Sm]" : "σm[1/Sm]";
+      lblMaterial3.Text = b ? "比透磁率" : "μr";
+      lblMaterial2.Text = b ? "導電率[S/m]" : "σ[S/m]";
+      lblMaterial1.Text = b ? "比誘電率" : "εr";
+      tabGeometry.Text = b ? "物体形状" : "Geometry";
+      btnGeometryHelp.Text = b ? "ヘルプ" : "Help";
+      btnGeometryCopy.Text = b ? "コピー" : "Copy";
+      chkGeometryNumber.Text = b ? "ユニット番号" : "unit number";
+      chkGeometryCurrent.Text = b ? "現在のユニット" : "current unit";
+      chkGeometryMesh.Text = b ? "メッシュ" : "mesh";
+      btnGeometryPlot.Text = b ? "プロット" : "Plot";
+      lblGeometryCoordinate.Text = b ? "座標" + u + ":" : "coordinate" + u + ":";
+      lblGeometryDirection.Text = b ? "向き:" : "direction:";
+      lblGeometryMaterial.Text = b ? "物性値:" : "material:";
+      lblGeometryName.Text = b ? "名前:" : "name:";
+      lblGeometryShape.Text = b ? "形状:" : "shape:";
+      btnGeometryAppend.Text = b ? "追加" : "Append";
+      btnGeometryDelete.Text = b ? "削除" : "Delete";
+      btnGeometryInsert.Text = b ? "挿入" : "Insert";
+      lblGeometryNo.Text = b ? "ユニット番号:" : "unit number:";
+      tabSource.Text = b ? "波源・観測点" : "Source/Point";
+      rbnPlanewave.Text = b ? "平面波入射" : "plane wave";
+      rbnFeed.Text = b ? "給電点" : "feed";
+      grpPlanewavePol.Text = b ? "偏波" : "polarization";
+      rbnPlanewavePol1.Text = b ? "水平偏波" : "horizontal";
+      rbnPlanewavePol0.Text = b ? "垂直偏波" : "vertical";
+      grpPlanewaveDirection.Text = b ? "入射方向" : "incidence";
+      lblPlanewavePhi.Text = b ? "φ[度]：" : "phi[deg]:";
+      lblPlanewaveTheta.Text = b ? "θ[度]：" : "theta[deg]:";
+      lblFeed7.Text = b ? "Z0[Ω]" : "Z0[ohm]";
+      lblFeed5.Text = b ? "電圧[V]" : "voltage[V]";
+      lblFeed1.Text = b ? "向き" : "dir.";
+      lblFeedR.Text = b ? "内部抵抗[Ω]" : "resistance[ohm]";
+      grpPoint.Text = b ? "観測点" : "point";
+      lblPoint1.Text = b ? "向き" : "dir.";
+      lblPointProp.Text = b ? "第1観測点の伝搬方向" : "propagation at point 1";
+      tabPost1.Text = b ? "図形出力制御(1)" : "Figure output(1)";
+      chkMatchingLoss.Text = b ? "整合損を含む" : "with matching loss";
+      grpPlotTime.Text = b ? "時間特性(2D)" : "time domain (2D)";
+      chkPlotIter.Text = b ? "収束状況" : "convergence";
+      chkPlotPoint.Text = b ? "観測点波形・スペクトル" : "point waveform/spectrum";
+      chkPlotFeed.Text = b ? "給電点波形・スペクトル" : "feed waveform/spectrum";
+      grpFar2d.Text = b ? "遠方界全方向(3D)" : "far field, all directions (3D)";
+      lblFar2dObj.Text = b ? "物体表示：" : "object:";
+      chkFar2d.Text = b ? "図形出力する" : "output";
+      grpFar2dScale.Text = b ? "スケール" : "scale";
+      lblFar2dScaleMax.Text = b ? "最大" : "max";
+      lblFar2dScaleMin.Text = b ? "最小" : "min";
+      chkFar2dScale.Text = b ? "自動スケール" : "auto scale";
+      grpFar2dComponent.Text = b ? "成分" : "component";
+      chkFar2dComponent6.Text = b ? "左旋円偏波" : "LHCP";
+      chkFar2dComponent5.Text = b ? "右旋円偏波" : "RHCP";
+      chkFar2dComponent4.Text = b ? "副軸" : "minor";
+      chkFar2dComponent3.Text = b ? "主軸" : "major";
+      chkFar2dComponent2.Text = b ? "φ成分" : "phi";
+      chkFar2dComponent1.Text = b ? "θ成分" : "theta";
+      chkFar2dComponent0.Text = b ? "絶対値" : "abs";
+      grpFar2dDivision.Text = b ? "角度分割数" : "divisions";
+      lblFar2dDivision1.Text = b ? "φ方向：" : "phi:";
+      lblFar2dDivision0.Text = b ? "θ方向：" : "theta:";
+      grpPlotFreq.Text = b ? "周波数特性(2D)" : "frequency domain (2D)";
+      lblPlotFreqScaleDiv.Text = b ? "分割数" : "div";
+      lblPlotFreqScaleMax.Text = b ? "最大" : "max";
+      chkPlotFreq6Auto.Text = b ? "自動スケール" : "auto scale";
+      chkPlotFreq5Auto.Text = b ? "自動スケール" : "auto scale";
+      chkPlotFreq4Auto.Text = b ? "自動スケール" : "auto scale";
+      chkPlotFreq3Auto.Text = b ? "自動スケール" : "auto scale";
+      chkPlotFreq2Auto.Text = b ? "自動スケール" : "auto scale";
+      chkPlotFreq1Auto.Text = b ? "自動スケール" : "auto scale";
+      lblPlotFreqDiv.Text = b ? "周波数軸分割数：" : "frequency divisions:";
+      lblFar0dPhi.Text = b ? "φ[度]：" : "phi[deg]:";
+      chkPlotFreq6.Text = b ? "遠方界[dB]" : "far field[dB]";
+      chkPlotFreq5.Text = b ? "結合度[dB]" : "coupling[dB]";
+      lblPlotFreqScaleMin.Text = b ? "最小" : "min";
+      lblFar0dTheta.Text = b ? "θ[度]：" : "theta[deg]:";
+      chkPlotFreq0.Text = b ? "スミスチャート" : "Smith chart";
+      chkPlotFreq4.Text = b ? "Sパラメーター[dB]" : "S-parameter[dB]";
+      chkPlotFreq3.Text = b ? "反射係数[dB]" : "reflection[dB]";
+      chkPlotFreq2.Text = b ? "入力アドミッタンス[mS]" : "input admittance[mS]";
+      chkPlotFreq1.Text = b ? "入力インピーダンス[Ω]" : "input impedance[ohm]";
+      grpFar1d.Text = b ? "遠方界面上(2D)" : "far field on a plane (2D)";
+      chkFar1dNorm.Text = b ? "最大値で正規化" : "normalize by max";
+      rbnFar1dStyle1.Text = b ? "XYプロット" : "XY plot";
+      chkFar1dComponent2.Text = b ? "左右円偏波" : "RHCP/LHCP";
+      grpFar1dScale.Text = b ? "スケール" : "scale";
+      lblFar1dScaleDiv.Text = b ? "分割数" : "div";
+      lblFar1dScaleMax.Text = b ? "最大" : "max";
+      chkFar1dScale.Text = b ? "自動スケール" : "auto scale";
+      lblFar1dScaleMin.Text = b ? "最小" : "min";
+      rbnFar1dStyle0.Text = b ? "円プロット" : "polar plot";
+      chkFar1dComponent1.Text = b ? "主軸/副軸" : "major/minor";
+      chkFar1dComponent0.Text = b ? "θ/φ成分" : "theta/phi";
+      lblFar1d3.Text = b ? "一定角度[度]" : "angle[deg]";
+      lblFar1d2.Text = b ? "角度分割数" : "divisions";
+      lblFar1d1.Text = b ? "面の向き" : "plane";
+      tabPost2.Text = b ? "図形出力制御(2)" : "Figure output(2)";
+      grpNear2d.Text = b ? "近傍界面上(2D+3D)" : "near field on a plane (2D+3D)";
+      lblNear2dFrame.Text = b ? "フレーム数：" : "frames:";
+      chkNear2d2dA.Text = b ? "2D動画" : "2D animation";
+      chkNear2dZoom.Text = b ? "一部拡大" : "zoom";
+      lblNear2dZoomV0.Text = b ? "縦方向" + u + ":" : "vertical" + u + ":";
+      lblNear2dZoomH0.Text = b ? "横方向" + u + ":" : "horizontal" + u + ":";
+      chkNear2dNoinc.Text = b ? "入射波を除く" : "without incidence";
+      lblNear2dContour.Text = b ? "描画方法：" : "drawing:";
+      grpNear2dScale.Text = b ? "スケール" : "scale";
+      chkNear2dScale.Text = b ? "自動スケール" : "auto scale";
+      lblNear2dScaleMin.Text = b ? "最小" : "min";
+      lblNear2dScaleMax.Text = b ? "最大" : "max";
+      lblNear2d1.Text = b ? "成分" : "comp.";
+      lblNear2d3.Text = b ? "面の位置" + u : "position" + u;
+      lblNear2d2.Text = b ? "面の向き" : "plane";
+      chkNear2dObj.Text = b ? "物体を描く" : "draw objects";
+      grpNear1d.Text = b ? "近傍界線上(2D)" : "near field on a line (2D)";
+      chkNear1dNoinc.Text = b ? "入射波を除く" : "without incidence";
+      lblNear1d3.Text = b ? "線の位置" + u : "position" + u;
+      lblNear1d2.Text = b ? "線の向き" : "line";
+      lblNear1d1.Text = b ? "成分" : "comp.";
+      grpNear1dScale.Text = b ? "スケール" : "scale";
+      chkNear1dScale.Text = b ? "自動スケール" : "auto scale";
+      lblNear1dScaleMin.Text = b ? "最小" : "min";
+      lblNear1dScaleMax.Text = b ? "最大" : "max";
+      lblNear1dScaleDiv.Text = b ? "分割数" : "div";
+      btnEv2d.Text = b ? "図形出力表示2D" : "Show 2D";
+      btnPost.Text = b ? "図形出力" : "Figure output";
+      btnEv3d.Text = b ? "図形出力表示3D" : "Show 3D";
+
+      SetItems(cboGeometryShape, b ? new object[] { "直方体", "楕円体", "円柱", "三角柱", "角錐台", "円錐台" } : new object[] { "rectangle", "ellipsoid", "cylinder", "triangle prism", "pyramid", "cone" });
+      SetItems(cboNear2dContour, b ? new object[] { "カラー", "等高線", "カラー+等高線" } : new object[] { "color", "contour", "color+contour" });
+      UpdateMaterialList(cboGeometryMaterial.SelectedIndex);
+    }
+
+    // the list's items in another language, the same item chosen (the first if none was)
+    private void SetItems(ComboBox cbo, object[] items) {
+      int i = cbo.SelectedIndex;
+      cbo.Items.Clear();
+      cbo.Items.AddRange(items);
+      cbo.SelectedIndex = Math.Max(i, 0);
     }
     #endregion
   }
