@@ -911,21 +911,21 @@ namespace OpenFDTD
 
         private void chkPlotFreq1_CheckedChanged(object sender, EventArgs e)
         {
-            // The scale of a plot is given only for a plot that is output and not scaled automatically.
             chkPlotFreq1Auto.Enabled = chkPlotFreq1.Checked;
-            txtPlotFreq1Min.Enabled = txtPlotFreq1Max.Enabled = nudPlotFreq1.Enabled = chkPlotFreq1.Checked && !chkPlotFreq1Auto.Checked;
+            chkPlotFreq1Auto_CheckedChanged(sender, e);
         }
 
         private void chkPlotFreq1Auto_CheckedChanged(object sender, EventArgs e)
         {
+            // The scale of a plot is given only for a plot that is output and not scaled
+            // automatically.
             txtPlotFreq1Min.Enabled = txtPlotFreq1Max.Enabled = nudPlotFreq1.Enabled = chkPlotFreq1.Checked && !chkPlotFreq1Auto.Checked;
         }
 
         private void chkPlotFreq2_CheckedChanged(object sender, EventArgs e)
         {
-            // The scale of a plot is given only for a plot that is output and not scaled automatically.
             chkPlotFreq2Auto.Enabled = chkPlotFreq2.Checked;
-            txtPlotFreq2Min.Enabled = txtPlotFreq2Max.Enabled = nudPlotFreq2.Enabled = chkPlotFreq2.Checked && !chkPlotFreq2Auto.Checked;
+            chkPlotFreq2Auto_CheckedChanged(sender, e);
         }
 
         private void chkPlotFreq2Auto_CheckedChanged(object sender, EventArgs e)
@@ -935,9 +935,8 @@ namespace OpenFDTD
 
         private void chkPlotFreq3_CheckedChanged(object sender, EventArgs e)
         {
-            // The scale of a plot is given only for a plot that is output and not scaled automatically.
             chkPlotFreq3Auto.Enabled = chkPlotFreq3.Checked;
-            txtPlotFreq3Min.Enabled = txtPlotFreq3Max.Enabled = nudPlotFreq3.Enabled = chkPlotFreq3.Checked && !chkPlotFreq3Auto.Checked;
+            chkPlotFreq3Auto_CheckedChanged(sender, e);
         }
 
         private void chkPlotFreq3Auto_CheckedChanged(object sender, EventArgs e)
@@ -947,9 +946,8 @@ namespace OpenFDTD
 
         private void chkPlotFreq4_CheckedChanged(object sender, EventArgs e)
         {
-            // The scale of a plot is given only for a plot that is output and not scaled automatically.
             chkPlotFreq4Auto.Enabled = chkPlotFreq4.Checked;
-            txtPlotFreq4Min.Enabled = txtPlotFreq4Max.Enabled = nudPlotFreq4.Enabled = chkPlotFreq4.Checked && !chkPlotFreq4Auto.Checked;
+            chkPlotFreq4Auto_CheckedChanged(sender, e);
         }
 
         private void chkPlotFreq4Auto_CheckedChanged(object sender, EventArgs e)
@@ -959,9 +957,8 @@ namespace OpenFDTD
 
         private void chkPlotFreq5_CheckedChanged(object sender, EventArgs e)
         {
-            // The scale of a plot is given only for a plot that is output and not scaled automatically.
             chkPlotFreq5Auto.Enabled = chkPlotFreq5.Checked;
-            txtPlotFreq5Min.Enabled = txtPlotFreq5Max.Enabled = nudPlotFreq5.Enabled = chkPlotFreq5.Checked && !chkPlotFreq5Auto.Checked;
+            chkPlotFreq5Auto_CheckedChanged(sender, e);
         }
 
         private void chkPlotFreq5Auto_CheckedChanged(object sender, EventArgs e)
@@ -971,11 +968,10 @@ namespace OpenFDTD
 
         private void chkPlotFreq6_CheckedChanged(object sender, EventArgs e)
         {
-            // The scale of a plot is given only for a plot that is output and not scaled automatically.
             chkPlotFreq6Auto.Enabled = chkPlotFreq6.Checked;
             // The far-field plot also needs its direction.
             lblFar0dTheta.Enabled = txtFar0dTheta.Enabled = lblFar0dPhi.Enabled = txtFar0dPhi.Enabled = chkPlotFreq6.Checked;
-            txtPlotFreq6Min.Enabled = txtPlotFreq6Max.Enabled = nudPlotFreq6.Enabled = chkPlotFreq6.Checked && !chkPlotFreq6Auto.Checked;
+            chkPlotFreq6Auto_CheckedChanged(sender, e);
         }
 
         private void chkPlotFreq6Auto_CheckedChanged(object sender, EventArgs e)
