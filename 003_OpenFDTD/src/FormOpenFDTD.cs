@@ -888,7 +888,7 @@ namespace OpenFDTD {
       chkTimestep.Text = b ? "タイムステップ[sec]:" : "time step[sec]:";
       grpSolver.Text = b ? "収束条件" : "convergence";
       lblConverg.Text = b ? "収束判定条件:" : "tolerance:";
-      lblNout.Text = b ? "出力間隔:" : "output interval:";
+      lblNout.Text = b ? "出力間隔:" : "interval:";
       lblMaxIter.Text = b ? "最大反復回数:" : "max iterations:";
       grpABC.Text = b ? "吸収境界条件" : "absorbing boundary";
       lblPML2.Text = b ? "反射係数R0:" : "R0:";
