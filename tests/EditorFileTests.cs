@@ -99,11 +99,8 @@ end
     static string[] Texts(Form f) =>
         Ui.All(f).Select(c => c.Text)
             .Concat(Ui.All(f).OfType<ComboBox>().SelectMany(c => c.Items.Cast<object>().Select(i => i.ToString())))
-            .Concat(Ui.All(f).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).SelectMany(Menus))
+            .Concat(Ui.All(f).OfType<ToolStrip>().SelectMany(s => Ui.Items(s.Items)).Select(i => i.Text))
             .ToArray();
-
-    static System.Collections.Generic.IEnumerable<string> Menus(ToolStripItem i) =>
-        new[] { i.Text }.Concat(i is ToolStripMenuItem m ? m.DropDownItems.Cast<ToolStripItem>().SelectMany(Menus) : new string[0]);
 
     [Fact]
     public void StartsWithEveryRowBuiltTheSettingsReadAndTheNamedFileOpen()
@@ -301,7 +298,7 @@ end
     }
 
     [Fact]
-    public void LengthsAreTypedInTheUnitAndWrittenInMetres()
+    public void LengthsAreTypedAndShownInTheUnitAndWrittenInMetres()
     {
         File.WriteAllText(ini, "Unit=3\n");
         using (FormOpenFDTD f = Editor())
@@ -312,6 +309,15 @@ end
             string[] v = { "250", "0", "-2", "1", "0", "50" };
             var boxes = feed.Controls.OfType<TextBox>().Take(6).ToArray();
             for (int i = 0; i < 6; i++) boxes[i].Text = v[i];
+            Assert.Contains("feed = X 2.5E-07 0 -2E-09 1 0 50", Lines(SaveAs(f, "unit.ofd")));
+            Ui.Get<TextBox>(f, "txtGeometry0b").Text = "1500";
+            Ui.Get<TextBox>(f, "txtXmesh").Text = "-3000 10 3000";
+            Menu(f, "mnuOption", d => { Ui.Get<RadioButton>(d, "rbnUnit2").Checked = true; Ui.Press(d, "OK"); });
+            Assert.Equal("座標[um]:", Text(f, "lblGeometryCoordinate"));
+            Assert.Equal("X[um]", Text(f, "lblFeed2"));
+            Assert.Equal(new[] { "0.25", "0", "-0.002", "1", "0", "50" }, boxes.Select(t => t.Text));
+            Assert.Equal("1.5", Text(f, "txtGeometry0b"));
+            Assert.Equal("-3\r\n10 3", Text(f, "txtXmesh"));
             Assert.Contains("feed = X 2.5E-07 0 -2E-09 1 0 50", Lines(SaveAs(f, "unit.ofd")));
         }
     }

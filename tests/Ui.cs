@@ -38,7 +38,7 @@ static class Ui
     public static ToolStripItem Item(Control root, string name) =>
         All(root).OfType<ToolStrip>().SelectMany(s => Items(s.Items)).First(i => i.Name == name);
 
-    static IEnumerable<ToolStripItem> Items(ToolStripItemCollection c) =>
+    public static IEnumerable<ToolStripItem> Items(ToolStripItemCollection c) =>
         c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Items(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
 
     public static string Status(Control root, string name) => Item(root, name).Text;
