@@ -134,6 +134,7 @@ end
             Assert.Contains("新規作成します", seen[0]);
             Assert.Equal("", Text(f, "txtTitle"));
             Assert.Equal("/1", Text(f, "lblGeometryTotal"));
+            Assert.All(Ui.Field<Line_t[]>(f, "Line"), l => Assert.Equal(0, l.gid));
             Assert.True(Ui.Get<RadioButton>(f, "rbnABC0").Checked);
             Assert.False(Ui.Get<Control>(f, "grpPML").Enabled);
             Assert.Equal(50, Ui.Get<NumericUpDown>(f, "nudNout").Value);

@@ -562,7 +562,7 @@ namespace OpenFDTD {
     }
 
     // every input back to its first value (the designer's, or the one its row was made with),
-    // kept at the first call; one geometry unit
+    // kept at the first call; one geometry unit, drawn
     private void Initialize() {
       if (InitialValue == null) {
         InitialValue = new List<KeyValuePair<Control, object>>();
@@ -585,6 +585,8 @@ namespace OpenFDTD {
       Unit[0] = new Unit_t();
       UpdateMaterialList(Unit[0].material);
       LoadUnit();
+      MakeLineData();
+      PlotGeometry();
     }
 
     private void KeepInitialValue(Control parent) {
