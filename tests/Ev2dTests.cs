@@ -50,6 +50,11 @@ public class Ev2dTests : IDisposable
             Ui.Pump();
             Assert.Equal("fdtdtest_other.ev2", Ui.Status(f, "TssInfo1"));
             Assert.EndsWith(" 1/2", f.Text);
+            // a file that fails after its pages are counted leaves no page of the last one to draw
+            string bad = Ui.Temp("bad_after_pages.ev2", "-1 100 100\nx 0 0 1 1\n");
+            Assert.StartsWith("ReadEv2|", Ui.Dialogs(() => Click(f, "TsbOpen"), Ui.File(bad))[0]);
+            Ui.Dialogs(() => Click(f, "TsbAll"));
+            View(f);
         }
     }
 

@@ -236,10 +236,12 @@ namespace ev2d
 						else if(lines[i].StartsWith("-3")) { i++; continue; }
 					}
 					// With no page header, the method returns and nPage, Data and the page sizes
-					// keep their earlier values.
+					// keep their earlier values. Otherwise nPage is 0 until the arrays below are
+					// filled, so a line that fails to parse leaves no earlier page to be drawn.
 					if(n == 0) return;
 
 					//格納するための枠組み
+					nPage = 0;
 					nData = new int[n];
 					wPage = new float[n];
 					hPage = new float[n];
@@ -429,7 +431,7 @@ namespace ev2d
 			Font font;
 
 			// A new brush and pen are created only when a shape's colour differs from the previous
-			// shape's colour.
+			// shape's colour; the old ones are disposed then.
 			for(int i = 0; i < nData[ipage]; i++)
 			{	
 				//まず、塗りつぶし色を決定
@@ -441,6 +443,8 @@ namespace ev2d
 				{
 					//色を更新
 					Array.Copy(Data[ipage][i].rgb,rgb,3);
+					cs.Dispose();
+					bs.Dispose();
 					cs = new SolidBrush(Color.FromArgb(rgb[0],rgb[1],rgb[2]));
 					bs = new Pen(cs);
 				}
@@ -507,6 +511,7 @@ namespace ev2d
 								font = new Font(FontFamily.GenericMonospace, sHight);
 							//文字を描く
 							g.DrawString(Data[ipage][i].str, font, cs, x1, y1-1.4f*sHight);
+							font.Dispose();
 						}
 						break;
 					default:
@@ -514,6 +519,7 @@ namespace ev2d
 				}
 			}
 			bs.Dispose();
+			cs.Dispose();
 		}
 		//前後
 		void Page_Click(object sender, System.EventArgs e)
@@ -578,7 +584,9 @@ namespace ev2d
 			{
 				Draw(g, iPage);
 			}
-			// Passing true keeps the image on the clipboard after the program exits.
+			g.Dispose();
+			// Passing true keeps the image on the clipboard after the program exits. The bitmap
+			// itself stays with the clipboard.
 			DataObject dObj = new DataObject();
 			dObj.SetData(img); //データオブジェクトにイメージを指定
             //クリップボードにデータを設定. true：アプリケーション終了後も使用可能
@@ -641,7 +649,9 @@ namespace ev2d
 						//このページだけ
 						Draw(g, iPage);
 					}
+					g.Dispose();
 					img.Save(fn, format);
+					img.Dispose();
 				}
 				catch(Exception ex)
 				{
@@ -689,8 +699,9 @@ namespace ev2d
 		//遅く
 		void TsbSlow_Click(object sender, System.EventArgs e)
 		{
-			// Multiplying by √2 means 100 becomes 141.
-			timer.Interval = (int)(timer.Interval * Math.Sqrt(2));
+			// Multiplying by √2 means 100 becomes 141; at least 1 ms is added, so 1 and 2 ms slow
+			// down too.
+			timer.Interval = Math.Max(timer.Interval + 1, (int)(timer.Interval * Math.Sqrt(2)));
 		}
 
 		//INIファイルを開いて、ウィンドウ位置とか読み出す
