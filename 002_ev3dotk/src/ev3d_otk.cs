@@ -9,6 +9,7 @@
  */
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
@@ -739,8 +740,8 @@ namespace ev3d_otk
                             {
                                 if (!bArgs)                 // 引数未指定のみ反映
                                 {
-                                    double.TryParse(str1[0], out Theta);
-                                    double.TryParse(str1[1], out Phi);
+                                    double.TryParse(str1[0], NumberStyles.Float, CultureInfo.InvariantCulture, out Theta);
+                                    double.TryParse(str1[1], NumberStyles.Float, CultureInfo.InvariantCulture, out Phi);
                                 }
                             }
                         }
@@ -754,7 +755,8 @@ namespace ev3d_otk
         }
         /// <summary>
         /// Writes the GL control size rather than the form size, matching what readIni and the
-        /// constructor expect. Angles are written with one decimal place; an angle of 0 writes
+        /// constructor expect. Angles are written with one decimal place and a decimal point in
+        /// every locale, so that the comma stays the field separator; an angle of 0 writes
         /// nothing for its field, and readIni reads that back as 0.
         /// </summary>
         void writeIni()
@@ -766,7 +768,7 @@ namespace ev3d_otk
                     Version ver = new Version(Application.ProductVersion);
                     rd.WriteLine("Version={0},{1}", ver.Major, ver.Minor);
                     rd.WriteLine("Window={0},{1},{2},{3}", this.Left, this.Top, glControl.Width, glControl.Height);
-                    rd.WriteLine("Angle={0:#.#},{1:#.#}", Theta, Phi);
+                    rd.WriteLine(string.Format(CultureInfo.InvariantCulture, "Angle={0:#.#},{1:#.#}", Theta, Phi));
                 }
                 catch (Exception e)
                 {
