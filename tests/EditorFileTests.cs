@@ -171,6 +171,8 @@ end
             Menu(f, "mnuOpen", Ui.File(ofd));
             Assert.Equal("test model", Text(f, "txtTitle"));
             Assert.EndsWith("fdtdtest_open.ofd", f.Text);
+            Menu(f, "mnuOpen", Ui.File(fdm));
+            Assert.False(Ui.Item(f, "mnuSave").Enabled);
         }
     }
 
@@ -186,7 +188,12 @@ end
             Assert.Equal("/3", Text(f, "lblGeometryTotal"));
             Ui.Get<TextBox>(f, "txtTitle").Text = "changed";
             Menu(f, "mnuSave");
-            Assert.Equal(Model.TrimEnd().Split('\n').Select(l => l == "title = test model" ? "title = changed" : l), Lines(saved));
+            var written = Model.TrimEnd().Split('\n').Select(l => l == "title = test model" ? "title = changed" : l).ToArray();
+            Assert.Equal(written, Lines(saved));
+            // a value that cannot be written leaves the file as it was
+            Ui.Get<Panel>(f, "pnlXmesh").Controls.OfType<TextBox>().First().Text = "x";
+            Assert.StartsWith("WriteFile|", Ui.Dialogs(() => Ui.Item(f, "mnuSave").PerformClick()).Single());
+            Assert.Equal(written, Lines(saved));
         }
     }
 
@@ -229,6 +236,10 @@ end
             Ui.Get<RadioButton>(f, "rbnMeshMode0").Checked = true;
             Assert.Equal(new[] { "-5", "5", "8" }, x.Take(3).Select(t => t.Text));
             Assert.Equal(3, Ui.Get<Panel>(f, "pnlXmesh").Controls.OfType<NumericUpDown>().ElementAt(1).Value);
+            Ui.Get<RadioButton>(f, "rbnMeshMode1").Checked = true;
+            Ui.Get<TextBox>(f, "txtXmesh").Text = "-5 12 5";
+            Ui.Get<RadioButton>(f, "rbnMeshMode0").Checked = true;
+            Assert.Equal("", x[2].Text);
         }
     }
 

@@ -101,6 +101,17 @@ public class EditorRunTests : IDisposable
         using (FormOpenFDTD f = Editor())
         {
             Assert.Equal(new[] { "OpenFDTD|File ev.ev2 not found." }, Click(f, "btnEv2d"));
+            // an input that cannot be stored or written starts no solver
+            TextBox geometry = Ui.Get<TextBox>(f, "txtGeometry0a"), section = Ui.Get<Panel>(f, "pnlXmesh").Controls.OfType<TextBox>().First();
+            string g0 = geometry.Text, s0 = section.Text;
+            geometry.Text = "x";
+            Assert.StartsWith("StoreUnit|", Click(f, "btnSolver").Single());
+            geometry.Text = g0;
+            section.Text = "x";
+            Assert.StartsWith("WriteFile|", Click(f, "btnSolver").Single());
+            section.Text = s0;
+            Ui.Pump(2000);
+            Assert.False(File.Exists(Path.Combine(dir, "ofd.log")));
             Run(f, "btnSolver", "ofd.log");
             Assert.Contains("ofd.exe -solver -n 8 -prompt _tmp.ofd\ntitle = run test\ncells = 20 20 40\nmaterials = 1\ngeometries = 2\nfeeds = 1\n", Read("ofd.log"));
             Assert.False(File.Exists(Path.Combine(dir, "ev.ev2")));

@@ -16,13 +16,14 @@ namespace OpenFDTD
 		////////////////////////////////////////////
 
 		/// <summary>
-		/// ofd ファイルの出力
+		/// ofd ファイルの出力: 全行ができてから書くので、失敗したときファイルは元のまま (false を返す)
 		/// </summary>
-		private void WriteFile(string path)
+		private bool WriteFile(string path)
 		{
 			this.Cursor = Cursors.WaitCursor;
+			bool ok = false;
 
-			using(StreamWriter sw = new StreamWriter(path, false, Encoding.Default))
+			using(StringWriter sw = new StringWriter())
 			{
 				try
 				{
@@ -485,7 +486,8 @@ namespace OpenFDTD
 					sw.WriteLine("window3d = {0} {1} {2} {3} {4}", Width3d, Height3d, Font3d, Theta3d, Phi3d);
 
 					sw.WriteLine("end");
-
+					File.WriteAllText(path, sw.ToString(), Encoding.Default);
+					ok = true;
 				}
 				catch(Exception ex)
 				{
@@ -493,6 +495,7 @@ namespace OpenFDTD
 				}
 			}
 			this.Cursor = Cursors.Default;
+			return ok;
 		}
 
 		////////////////////////////////////////////
@@ -983,7 +986,8 @@ namespace OpenFDTD
 		// Store unit
 		////////////////////////////////////////////
 
-		private void StoreUnit()
+		// false when an input cannot be read: the message is shown and the unit may be partly stored
+		private bool StoreUnit()
 		{
 			try
 			{
@@ -1063,7 +1067,9 @@ namespace OpenFDTD
 			catch(Exception ex)
 			{
 				MessageBox.Show(ex.Message, "StoreUnit");
+				return false;
 			}
+			return true;
 		}
 
 		private void RunProcess(object sender, EventArgs e)
@@ -1072,13 +1078,13 @@ namespace OpenFDTD
 
 			try
 			{
-				StoreUnit();
+				if(!StoreUnit()) return;
 				
 				string fname = "_tmp.ofd";
 				string appDir = System.Windows.Forms.Application.StartupPath;
 
 				string path = appDir + Path.DirectorySeparatorChar + fname;
-				WriteFile(path);
+				if(!WriteFile(path)) return;
 
 				string[] trash_name = {"ev2d.htm", "ev3d.htm", "ev.ev2", "ev.ev3", "far0d.log", "far1d.log", "far2d.log", "near1d.log", "near2d.log", "feed.log", "point.log"};
 
@@ -1367,8 +1373,10 @@ namespace OpenFDTD
 					this.Cursor = Cursors.Default;
 				}
 			}
-			catch
+			catch(Exception ex)
 			{
+				this.Cursor = Cursors.Default;
+				MessageBox.Show(ex.Message, Application.ProductName);
 			}
 		}
 
@@ -1399,8 +1407,10 @@ namespace OpenFDTD
 					this.Cursor = Cursors.Default;
 				}
 			}
-			catch
+			catch(Exception ex)
 			{
+				this.Cursor = Cursors.Default;
+				MessageBox.Show(ex.Message, Application.ProductName);
 			}
 		}
 

@@ -38,6 +38,7 @@ namespace OpenFDTD
                 // bitmap's Graphics. The copy therefore reflects the current view, zoom and
                 // display options.
                 picGeometry_Paint(g);
+                g.Dispose();
                 DataObject o = new DataObject();
                 o.SetData(img);
                 // Passing true keeps the image on the clipboard after the application exits.
@@ -764,33 +765,34 @@ namespace OpenFDTD
             {
                 // Parses each axis text into alternating tokens: section, division, section, and
                 // so on. For example "0 10 0.5 20 1" gives 5 tokens and (5-1)/2 = 2 intervals, so
-                // sections 0, 0.5 and 1 fill txtXsection[0..2] and divisions 10 and 20 fill
-                // nudXdivision[0..1]. A trailing unpaired division token is ignored.
+                // sections 0, 0.5 and 1 fill txtXsection[0..2], the section boxes after them are
+                // cleared, and divisions 10 and 20 fill nudXdivision[0..1]. A trailing unpaired
+                // division token is ignored.
                 if (rbnMeshMode0.Checked)
                 {
                     string[] strXdata;
                     utils.Multiline2Token(txtXmesh.Text, out strXdata);
-                    // With no tokens, (0-1)/2 truncates to 0 in C#, and reading strXdata[0] throws
-                    // into the empty catch.
+                    // With no tokens, (0-1)/2 truncates to 0 in C#, and every section box is cleared.
                     int nX2 = (strXdata.Length - 1) / 2;
-                    for (int i = 0; i <= nX2; i++)
+                    for (int i = 0; i < txtXsection.Length; i++)
                     {
-                        txtXsection[i].Text = strXdata[2 * i];
+                        txtXsection[i].Text = 2 * i < strXdata.Length ? strXdata[2 * i] : string.Empty;
                     }
                     for (int i = 0; i < nX2; i++)
                     {
                         // A non-integer token, a value outside the spinner's range, or more
-                        // sections than there are controls throws. The empty catch then stops the
-                        // rest of the conversion, so axes already converted keep their new values.
+                        // sections than there are controls throws. The catch then shows the error
+                        // and the rest of the conversion stops, so axes already converted keep
+                        // their new values.
                         nudXdivision[i].Value = Convert.ToInt32(strXdata[2 * i + 1]);
                     }
 
                     string[] strYdata;
                     utils.Multiline2Token(txtYmesh.Text, out strYdata);
                     int nY2 = (strYdata.Length - 1) / 2;
-                    for (int i = 0; i <= nY2; i++)
+                    for (int i = 0; i < txtYsection.Length; i++)
                     {
-                        txtYsection[i].Text = strYdata[2 * i];
+                        txtYsection[i].Text = 2 * i < strYdata.Length ? strYdata[2 * i] : string.Empty;
                     }
                     for (int i = 0; i < nY2; i++)
                     {
@@ -800,9 +802,9 @@ namespace OpenFDTD
                     string[] strZdata;
                     utils.Multiline2Token(txtZmesh.Text, out strZdata);
                     int nZ2 = (strZdata.Length - 1) / 2;
-                    for (int i = 0; i <= nZ2; i++)
+                    for (int i = 0; i < txtZsection.Length; i++)
                     {
-                        txtZsection[i].Text = strZdata[2 * i];
+                        txtZsection[i].Text = 2 * i < strZdata.Length ? strZdata[2 * i] : string.Empty;
                     }
                     for (int i = 0; i < nZ2; i++)
                     {
@@ -853,8 +855,10 @@ namespace OpenFDTD
                     txtZmesh.Text = utils.Token2MultiLine(strZdata);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                // Both radio buttons call this on a switch; the one now checked shows the error.
+                if (((RadioButton)sender).Checked) MessageBox.Show(ex.Message, "rbnMeshMode_CheckedChanged");
             }
         }//rbnMeshMode_CheckedChanged
 

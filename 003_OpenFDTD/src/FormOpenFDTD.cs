@@ -639,7 +639,8 @@ namespace OpenFDTD {
       }
 
       SetCaption(Path.GetFileName(path));
-      mnuSave.Enabled = true;
+      // only an ofd file is saved over; an imported file is saved with Save As
+      mnuSave.Enabled = extention == ".ofd";
 
       // MainForm
       ShowUnitNumber();
@@ -708,7 +709,7 @@ namespace OpenFDTD {
 
     #region " mnuSave "
     private void mnuSave_Click(object sender, EventArgs e) {
-      StoreUnit();
+      if (!StoreUnit()) return;
       WriteFile(pathFile);
     }
     #endregion
@@ -717,9 +718,8 @@ namespace OpenFDTD {
     private void mnuSaveAs_Click(object sender, EventArgs e) {
       saveFileDialog.Filter = "OpenFDTD files (*.ofd)|*.ofd|all files (*.*)|*.*";
       saveFileDialog.FileName = Path.GetFileNameWithoutExtension(pathFile) + ".ofd";
-      if (saveFileDialog.ShowDialog() == DialogResult.OK) {
+      if (saveFileDialog.ShowDialog() == DialogResult.OK && StoreUnit()) {
         pathFile = saveFileDialog.FileName;
-        StoreUnit();
         WriteFile(pathFile);
         SetCaption(Path.GetFileName(pathFile));
         mnuSave.Enabled = true;

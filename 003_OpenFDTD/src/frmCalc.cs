@@ -164,9 +164,9 @@ namespace OpenFDTD
 
                 this.chkMPI.Checked = false;
 
-                // Row 0 keeps its host text and only gets its process count reset; clearing the
-                // checkbox on every later row also disables that row's fields through
-                // chkMPI_CheckedChanged.
+                // Row 0 gets back its host "localhost" and process count; clearing the checkbox on
+                // every later row also disables that row's fields through chkMPI_CheckedChanged.
+                this.txtMPIHost[0].Text = "localhost";
                 this.nudMPIProcess[0].Value = 1;
                 for (int i = 1; i < chkMPINode.Length; i++)
                 {
