@@ -8,7 +8,7 @@ using OpenFDTD;
 using Xunit;
 
 /// <summary>
-/// The editor runs the solver (here its stand-ins from 003_OpenFDTD/stubs, which note their command
+/// The editor runs the solver (here its stand-ins from OpenFDTD/stubs, which note their command
 /// line in ofd.log) from its own folder, shows the figures in the viewers, and keeps its settings.
 /// </summary>
 public class EditorRunTests : IDisposable
