@@ -44,11 +44,11 @@ namespace ev2d
 
 		//ウィンドウ位置
 		int Left_win = 0;
+		int Top_win = 0;
 		/// <summary>
 		/// Width_win and Height_win hold the size of the drawing area only; the constructor adds
 		/// the toolbar and status bar heights to get the client size.
 		/// </summary>
-		int Top_win = 0;
 		int Width_win;
 		int Height_win;
 
@@ -230,7 +230,6 @@ namespace ev2d
 					for(int i=0;i<lines.Length;i++)
 					{
 						if(lines[i]==string.Empty) continue;
-						string[] s = reg2.Split(lines[i]);
 						if(lines[i].StartsWith("-1")) n++;
 						//ページタイトル文字列は無視
 						else if(lines[i].StartsWith("-3")) { i++; continue; }
@@ -256,10 +255,10 @@ namespace ev2d
 					{
 						if(lines[i]==string.Empty) continue;
 
-						string[] sss = reg2.Split(lines[i]);
+						string[] ss = reg2.Split(lines[i]);
 						// A first token that is not an integer throws here and is reported by the
 						// catch below.
-						int code = int.Parse(sss[0]);
+						int code = int.Parse(ss[0]);
 						if(code == -1)
 						{
 							//Level 最後のページが無いことに配慮
@@ -407,7 +406,7 @@ namespace ev2d
 			this.Text = Application.ProductName + " " + (ipage+1) + "/" + nPage;
 			//ページの大きさ => ピクチャ画像の倍率を決定
 			float whp = picEv.Height / (float) picEv.Width;
-			float whv = hPage[ipage] / (float) wPage[ipage];
+			float whv = hPage[ipage] / wPage[ipage];
 			float ratio;
 			float hpv;
 			if(whp > whv)
