@@ -183,27 +183,27 @@ namespace ev3d_otk
             {
                 try
                 {
-                    string str6 = rd.ReadToEnd();
+                    string text = rd.ReadToEnd();
                     tssInfo1.Text = ev3File;
                     // The size shown is the character count of the text divided by 1024 plus one,
                     // so any file shows at least 1KB.
-                    tssInfo2.Text = (str6.Length / 1024 + 1).ToString() + "KB";
+                    tssInfo2.Text = (text.Length / 1024 + 1).ToString() + "KB";
                     tssInfo3.Text = File.GetLastWriteTime(ev3File).ToString();
-                    string[] str = rgNL.Split(str6);
+                    string[] lines = rgNL.Split(text);
                     int p = 0;          // ページ数
-                    int str5 = 0;       // EV3コメント除外数
-                    for (int i = 0; i < str.Length; i++)
+                    int nComment = 0;       // EV3コメント除外数
+                    for (int i = 0; i < lines.Length; i++)
                     {
-                        string str4 = str[i].Trim();
-                        if (str4 == "-1")
+                        string line = lines[i].Trim();
+                        if (line == "-1")
                         {
                             p++;        // ページ数
                         }
-                        if (str4.StartsWith("-3 ") || str4.StartsWith("-4 "))
+                        if (line.StartsWith("-3 ") || line.StartsWith("-4 "))
                         {
                             // Each comment or text marker uses two lines, so the following line is
                             // skipped and both are left out of the Data capacity estimate.
-                            str5 += 2;      // EV3コメント
+                            nComment += 2;      // EV3コメント
                             i++;
                         }
                     }
@@ -211,42 +211,42 @@ namespace ev3d_otk
                     strData = new string[p][];
                     // Upper bound on item count: every line that is not a marker pair could be an
                     // item; unused slots stay null.
-                    Data = new ev3_t[str.Length - str5];
+                    Data = new ev3_t[lines.Length - nComment];
                     NPage = 0;
                     NData = 0;
-                    int str3 = 0;
-                    for (int i = 0; i < str.Length; i++)
+                    int nText = 0;
+                    for (int i = 0; i < lines.Length; i++)
                     {
-                        string str4 = str[i].Trim();
-                        string[] str2 = rgSp.Split(str4);
-                        if (str2[0] == "-1")
+                        string line = lines[i].Trim();
+                        string[] tokens = rgSp.Split(line);
+                        if (tokens[0] == "-1")
                         {
                             newPage[NPage] = NData;
                             NPage++;
                             // Text line counter restarts at each page so each page's lines start
                             // at index 0.
-                            str3 = 0;
+                            nText = 0;
                         }
-                        else if (str2[0] == "-3")   // EV3コメント
+                        else if (tokens[0] == "-3")   // EV3コメント
                         {
                             i++;
                         }
-                        else if (str2[0] == "-4")   // EV3文字列データ
+                        else if (tokens[0] == "-4")   // EV3文字列データ
                         {
                             // Array.Resize creates the array when the page entry is still null,
                             // and grows it by one line per "-4" marker.
-                            Array.Resize(ref strData[NPage - 1], str3 + 1);
+                            Array.Resize(ref strData[NPage - 1], nText + 1);
                             // The pre-increment consumes the next raw line as the text, so that
                             // line is never parsed as an item.
-                            strData[NPage - 1][str3] = str[++i];
-                            str3++;
+                            strData[NPage - 1][nText] = lines[++i];
+                            nText++;
                         }
                         else
                         {
                             // A token that does not parse gives 0 vertices, and the length test
                             // below still needs more than 4 tokens.
-                            int.TryParse(str2[0], out int nvtx);
-                            if (str2.Length > nvtx * 3 + 4)
+                            int.TryParse(tokens[0], out int nvtx);
+                            if (tokens.Length > nvtx * 3 + 4)
                             {
                                 int nd = NData;
                                 Data[nd] = new ev3_t();
@@ -260,12 +260,12 @@ namespace ev3d_otk
                                     {
                                         // Coordinates start at token 2 because token 1 is skipped;
                                         // vertex j's x, y, z are tokens 3j+2 to 3j+4.
-                                        double.TryParse(str2[(j * 3) + 2 + k], out Data[nd].vtx[j, k]);
+                                        double.TryParse(tokens[(j * 3) + 2 + k], out Data[nd].vtx[j, k]);
                                     }
                                 }
                                 for (int k = 0; k < 3; k++)
                                 {
-                                    byte.TryParse(str2[(nvtx * 3) + 2 + k], out Data[nd].rgb[k]);
+                                    byte.TryParse(tokens[(nvtx * 3) + 2 + k], out Data[nd].rgb[k]);
                                 }
                                 NData++;
                             }
