@@ -897,27 +897,27 @@ namespace ev3d_otk
         // 極座標→直交座標
         Vector3 polar2xyz(double r, double theta, double phi)
         {
-            double rad2Deg = Math.PI / 180.0;
-            double t = Math.Sin(theta * rad2Deg);
-            double c = Math.Cos(theta * rad2Deg);
-            double ph = Math.Sin(phi * rad2Deg);
-            double cph = Math.Cos(phi * rad2Deg);
-            float x = (float)(r * t * cph);
-            float y = (float)(r * t * ph);
-            float z = (float)(r * c);
+            double deg2Rad = Math.PI / 180.0;
+            double sinT = Math.Sin(theta * deg2Rad);
+            double cosT = Math.Cos(theta * deg2Rad);
+            double sinP = Math.Sin(phi * deg2Rad);
+            double cosP = Math.Cos(phi * deg2Rad);
+            float x = (float)(r * sinT * cosP);
+            float y = (float)(r * sinT * sinP);
+            float z = (float)(r * cosT);
             return x * Vector3.UnitX + y * Vector3.UnitY + z * Vector3.UnitZ;
         }
         // 極座標upベクトル
         Vector3 polar2up(double theta, double phi)
         {
-            double rad2Deg = Math.PI / 180.0;
-            double t = Math.Sin(theta * rad2Deg);
-            double c = Math.Cos(theta * rad2Deg);
-            double ph = Math.Sin(phi * rad2Deg);
-            double cph = Math.Cos(phi * rad2Deg);
-            float x = (float)(-c * cph);
-            float y = (float)(-c * ph);
-            float z = (float)(t);
+            double deg2Rad = Math.PI / 180.0;
+            double sinT = Math.Sin(theta * deg2Rad);
+            double cosT = Math.Cos(theta * deg2Rad);
+            double sinP = Math.Sin(phi * deg2Rad);
+            double cosP = Math.Cos(phi * deg2Rad);
+            float x = (float)(-cosT * cosP);
+            float y = (float)(-cosT * sinP);
+            float z = (float)sinT;
             return x * Vector3.UnitX + y * Vector3.UnitY + z * Vector3.UnitZ;
         }
 
