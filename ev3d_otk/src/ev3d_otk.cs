@@ -761,14 +761,14 @@ namespace ev3d_otk
         /// </summary>
         void writeIni()
         {
-            using (StreamWriter rd = new StreamWriter(Path.Combine(Application.StartupPath, iniFile)))
+            using (StreamWriter sw = new StreamWriter(Path.Combine(Application.StartupPath, iniFile)))
             {
                 try
                 {
                     Version ver = new Version(Application.ProductVersion);
-                    rd.WriteLine("Version={0},{1}", ver.Major, ver.Minor);
-                    rd.WriteLine("Window={0},{1},{2},{3}", this.Left, this.Top, glControl.Width, glControl.Height);
-                    rd.WriteLine(string.Format(CultureInfo.InvariantCulture, "Angle={0:#.#},{1:#.#}", Theta, Phi));
+                    sw.WriteLine("Version={0},{1}", ver.Major, ver.Minor);
+                    sw.WriteLine("Window={0},{1},{2},{3}", this.Left, this.Top, glControl.Width, glControl.Height);
+                    sw.WriteLine(string.Format(CultureInfo.InvariantCulture, "Angle={0:#.#},{1:#.#}", Theta, Phi));
                 }
                 catch (Exception e)
                 {
