@@ -290,9 +290,9 @@ namespace ev3d_otk
             {
                 return;
             }
-            for (int ip = newPage[iPage]; ip < newPage[iPage + 1]; ip++)
+            for (int i = newPage[iPage]; i < newPage[iPage + 1]; i++)
             {
-                int imax = Data[ip].nvtx;
+                int imax = Data[i].nvtx;
                 double per = 1.0;       // 光の強さ
                 // Brightness is only computed for filled polygons; points, lines, wireframe and
                 // flat-shade mode keep full colour.
@@ -302,14 +302,14 @@ namespace ev3d_otk
                     Vector3 xyz = polar2xyz(rr, Theta, Phi);
                     // Cosine between the unit face normal and the direction to the camera, found
                     // from the same eye position that setView uses.
-                    per = (Data[ip].normal[0] * xyz.X + Data[ip].normal[1] * xyz.Y + Data[ip].normal[2] * xyz.Z) / xyz.Length;
+                    per = (Data[i].normal[0] * xyz.X + Data[i].normal[1] * xyz.Y + Data[i].normal[2] * xyz.Z) / xyz.Length;
                     // The absolute value lights both sides alike, and the mapping puts brightness
                     // in 0.5..1: a face toward the camera gets 1, an edge-on face 0.5.
                     per = (Math.Abs(per) + 1.0) / 2.0;
                 }
-                double r = (per * Data[ip].rgb[0]) / 255.0;
-                double g = (per * Data[ip].rgb[1]) / 255.0;
-                double b = (per * Data[ip].rgb[2]) / 255.0;
+                double r = (per * Data[i].rgb[0]) / 255.0;
+                double g = (per * Data[i].rgb[1]) / 255.0;
+                double b = (per * Data[i].rgb[2]) / 255.0;
                 GL.Color4(r, g, b, 1.0);    // 面の色
                 // One vertex draws a point, two a line, three or more a polygon, or its outline in
                 // wireframe mode.
@@ -330,7 +330,7 @@ namespace ev3d_otk
                 }
                 for (int k = 0; k < imax; k++)
                 {
-                    GL.Vertex3(Data[ip].vtx[k, 0], Data[ip].vtx[k, 1], Data[ip].vtx[k, 2]);
+                    GL.Vertex3(Data[i].vtx[k, 0], Data[i].vtx[k, 1], Data[i].vtx[k, 2]);
                 }
                 GL.End();
             }
