@@ -389,7 +389,7 @@ namespace ev3d_otk
             }
             GL.MatrixMode(MatrixMode.Projection);
             float fovy = (float)(45 * Math.PI / 180);
-            float aspect = (float)glControl.Width / (float)glControl.Height;
+            float aspect = (float)glControl.Width / glControl.Height;
             float near = 0.01f * Rmax[iPage];
             float far = 100f * Rmax[iPage];
             Matrix4 mPers = Matrix4.CreatePerspectiveFieldOfView(fovy, aspect, near, far);
