@@ -695,35 +695,35 @@ namespace ev3d_otk
                     string rLine;
                     while ((rLine = rd.ReadLine()) != null)
                     {
-                        string[] str = rLine.Split(new char[] { '=' });
-                        if (str.Length >= 2)
+                        string[] pair = rLine.Split(new char[] { '=' });
+                        if (pair.Length >= 2)
                         {
-                            string[] str1 = str[1].Split(new char[] { ',' });
-                            if (str[0] == "Version")
+                            string[] values = pair[1].Split(new char[] { ',' });
+                            if (pair[0] == "Version")
                             {
                                 // Each part is parsed and discarded, so a malformed Version line
                                 // throws and ends reading through the catch below.
-                                int.Parse(str1[0]);
-                                int.Parse(str1[1]);
+                                int.Parse(values[0]);
+                                int.Parse(values[1]);
                             }
-                            else if (str[0] == "Window")
+                            else if (pair[0] == "Window")
                             {
-                                int.TryParse(str1[0], out int iLeft);
+                                int.TryParse(values[0], out int iLeft);
                                 if (iLeft < 0)
                                 {
                                     iLeft = 0;
                                 }
-                                int.TryParse(str1[1], out int iTop);
+                                int.TryParse(values[1], out int iTop);
                                 if (iTop < 0)
                                 {
                                     iTop = 0;
                                 }
-                                int.TryParse(str1[2], out int iWidth);
+                                int.TryParse(values[2], out int iWidth);
                                 if (iWidth <= 0)
                                 {
                                     iWidth = Width_win_0;
                                 }
-                                int.TryParse(str1[3], out int iHeight);
+                                int.TryParse(values[3], out int iHeight);
                                 if (iHeight <= 0)
                                 {
                                     iHeight = Height_win_0;
@@ -736,12 +736,12 @@ namespace ev3d_otk
                                     Height_win = iHeight;
                                 }
                             }
-                            else if (str[0] == "Angle")
+                            else if (pair[0] == "Angle")
                             {
                                 if (!bArgs)                 // 引数未指定のみ反映
                                 {
-                                    double.TryParse(str1[0], NumberStyles.Float, CultureInfo.InvariantCulture, out Theta);
-                                    double.TryParse(str1[1], NumberStyles.Float, CultureInfo.InvariantCulture, out Phi);
+                                    double.TryParse(values[0], NumberStyles.Float, CultureInfo.InvariantCulture, out Theta);
+                                    double.TryParse(values[1], NumberStyles.Float, CultureInfo.InvariantCulture, out Phi);
                                 }
                             }
                         }
