@@ -1648,8 +1648,8 @@ namespace OpenFDTD
 			this.picGeometry.TabStop = false;
 			this.picGeometry.Paint += new System.Windows.Forms.PaintEventHandler(this.picGeometry_Paint);
 			this.picGeometry.MouseDown += new System.Windows.Forms.MouseEventHandler(this.picGeometry_MouseDown);
-			this.picGeometry.MouseMove += new System.Windows.Forms.MouseEventHandler(this.picView_MouseMove);
-			this.picGeometry.MouseUp += new System.Windows.Forms.MouseEventHandler(this.picView_MouseUp);
+			this.picGeometry.MouseMove += new System.Windows.Forms.MouseEventHandler(this.picGeometry_MouseMove);
+			this.picGeometry.MouseUp += new System.Windows.Forms.MouseEventHandler(this.picGeometry_MouseUp);
 			// 
 			// txtGeometryNo
 			// 

@@ -645,7 +645,7 @@ namespace OpenFDTD
         /// <summary>
         /// Dragging with the left button rotates the view, with the right button moves it.
         /// </summary>
-        private void picView_MouseMove(object sender, MouseEventArgs e)
+        private void picGeometry_MouseMove(object sender, MouseEventArgs e)
         {
             if ((e.Button != MouseButtons.Left && e.Button != MouseButtons.Right) || (e.X == Xold && e.Y == Yold))
             {
@@ -671,7 +671,7 @@ namespace OpenFDTD
         /// A left click without a drag picks the unit that a line near the mouse belongs to: the
         /// lowest such number, with Shift the highest.
         /// </summary>
-        private void picView_MouseUp(object sender, MouseEventArgs e)
+        private void picGeometry_MouseUp(object sender, MouseEventArgs e)
         {
             if (!MouseDrag && e.Button == MouseButtons.Left && Line != null)
             {
