@@ -120,7 +120,7 @@ namespace OpenFDTD
             this.chkMPI.TabIndex = 6;
             this.chkMPI.Text = "MPI";
             this.chkMPI.UseVisualStyleBackColor = true;
-            this.chkMPI.CheckedChanged += new System.EventHandler(this.chkMPICPUGPU_CheckedChanged);
+            this.chkMPI.CheckedChanged += new System.EventHandler(this.chkMPI_CheckedChanged);
             // 
             // grpCPUGPU
             // 

@@ -88,7 +88,7 @@ namespace OpenFDTD
                 txtMPIHost[i].Text = i == 0 ? "localhost" : string.Empty;
 
                 // Event.
-                chkMPINode[i].CheckedChanged += new System.EventHandler(this.chkMPI_CheckedChanged);
+                chkMPINode[i].CheckedChanged += new System.EventHandler(this.chkMPINode_CheckedChanged);
 
                 // Show.
                 this.pnlMPI.Controls.Add(chkMPINode[i]);
@@ -101,7 +101,7 @@ namespace OpenFDTD
         /// All node checkboxes share this handler, which finds the row by comparing the sender with
         /// each array entry; if no entry matches, nodeno stays -1 and nothing changes.
         /// </summary>
-        private void chkMPI_CheckedChanged(object sender, EventArgs e)
+        private void chkMPINode_CheckedChanged(object sender, EventArgs e)
         {
             // Find node no.
             int nodeno = -1;
@@ -165,7 +165,7 @@ namespace OpenFDTD
                 this.chkMPI.Checked = false;
 
                 // Row 0 gets back its host "localhost" and process count; clearing the checkbox on
-                // every later row also disables that row's fields through chkMPI_CheckedChanged.
+                // every later row also disables that row's fields through chkMPINode_CheckedChanged.
                 this.txtMPIHost[0].Text = "localhost";
                 this.nudMPIProcess[0].Value = 1;
                 for (int i = 1; i < chkMPINode.Length; i++)
@@ -237,7 +237,7 @@ namespace OpenFDTD
             this.chkGPUUM.Enabled = this.lblGPUDevice.Enabled = this.nudGPUDevice.Enabled = this.rbnGPU.Checked;
         }
 
-        private void chkMPICPUGPU_CheckedChanged(object sender, EventArgs e)
+        private void chkMPI_CheckedChanged(object sender, EventArgs e)
         {
             // Disabling the panel greys out every node row but keeps each row's own Enabled
             // setting, which takes effect again when MPI is switched back on.
