@@ -28,7 +28,7 @@ namespace OpenFDTD
 				try
 				{
 					Regex regex = new Regex(@"\s+");
-					string[] st_stop = {"X", "Y", "Z", "V", "H"};
+					string[] far1dDir = {"X", "Y", "Z", "V", "H"};
 
 					////////////////////////////////////////////
 					// Title
@@ -374,10 +374,10 @@ namespace OpenFDTD
 					{
 						if(chkFar1dNo[i].Checked)
 						{
-							int nCom	= cboFar1dDir[i].SelectedIndex;
+							int iDir	= cboFar1dDir[i].SelectedIndex;
 							int nDiv	= (int)nudFar1dDiv[i].Value;
-							line = "plotfar1d = " + st_stop[nCom] + " " + nDiv.ToString();
-							if(nCom == 3 || nCom == 4)
+							line = "plotfar1d = " + far1dDir[iDir] + " " + nDiv.ToString();
+							if(iDir == 3 || iDir == 4)
 							{
 								line += " " + txtFar1dAngle[i].Text;
 							}
@@ -512,7 +512,7 @@ namespace OpenFDTD
 				try
 				{
 					Regex regex = new Regex(@"\s+");
-					string[] st_stop = {"X", "Y", "Z", "V", "H"};
+					string[] far1dDir = {"X", "Y", "Z", "V", "H"};
 					int nMaterial = 0, nFeed = 0, nLoad = 0, nPoint = 0, nFar1d = 0, nNear1d = 0, nNear2d = 0;
 
 					// a length in metres, as text in the unit in use
@@ -718,7 +718,7 @@ namespace OpenFDTD
 								break;
 							case "plotfar1d":
 								chkFar1dNo[nFar1d].Checked = true;
-								cboFar1dDir[nFar1d].SelectedIndex = Array.IndexOf(st_stop, p[0]);
+								cboFar1dDir[nFar1d].SelectedIndex = Array.IndexOf(far1dDir, p[0]);
 								nudFar1dDiv[nFar1d].Value = decimal.Parse(p[1]);
 								if(p.Length > 2)
 								{
