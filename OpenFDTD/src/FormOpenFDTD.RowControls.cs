@@ -198,7 +198,7 @@ namespace OpenFDTD
 
           lblFeedNo[i].Top = t + 3;
           chkFeedNo[i].Top = t + 2;
-          int top = cboFeedDir[i].Top = txtFeed1[i].Top = txtFeed2[i].Top = txtFeed3[i].Top = txtFeed4[i].Top = txtFeed5[i].Top = txtFeed6[i].Top = t;
+          cboFeedDir[i].Top = txtFeed1[i].Top = txtFeed2[i].Top = txtFeed3[i].Top = txtFeed4[i].Top = txtFeed5[i].Top = txtFeed6[i].Top = t;
 
           lblFeedNo[i].Width = 40;
           chkFeedNo[i].Width = 20;
@@ -288,7 +288,7 @@ namespace OpenFDTD
 
           lblPointNo[i].Top = t + 3;
           chkPointNo[i].Top = t + 2;
-          int top = cboPointDir[i].Top = txtPoint1[i].Top = txtPoint2[i].Top = txtPoint3[i].Top = t;
+          cboPointDir[i].Top = txtPoint1[i].Top = txtPoint2[i].Top = txtPoint3[i].Top = t;
 
           lblPointNo[i].Width = 40;
           chkPointNo[i].Width = 20;
@@ -377,7 +377,7 @@ namespace OpenFDTD
 
           lblLoadNo[i].Top = t + 3;
           chkLoadNo[i].Top = t + 2;
-          int top = cboLoadDir[i].Top = cboLoadType[i].Top = txtLoad1[i].Top = txtLoad2[i].Top = txtLoad3[i].Top = txtLoad4[i].Top = t;
+          cboLoadDir[i].Top = cboLoadType[i].Top = txtLoad1[i].Top = txtLoad2[i].Top = txtLoad3[i].Top = txtLoad4[i].Top = t;
 
           lblLoadNo[i].Width = 40;
           chkLoadNo[i].Width = 20;

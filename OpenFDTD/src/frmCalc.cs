@@ -78,12 +78,10 @@ namespace OpenFDTD
                 nudMPIProcess[i].Left = txtMPIHost[i].Left + txtMPIHost[i].Width + 5;
                 nudMPIProcess[i].Width = 70;
 
-                // Make Focus.
-                bool b = i == 0;
                 // Row 0 starts checked with its fields on, and its checkbox is disabled, so the
                 // first node (localhost) can never be turned off; every other row starts unchecked
                 // with its fields off and an empty host.
-                chkMPINode[i].Checked = txtMPIHost[i].Enabled = nudMPIProcess[i].Enabled = b;
+                chkMPINode[i].Checked = txtMPIHost[i].Enabled = nudMPIProcess[i].Enabled = i == 0;
                 chkMPINode[i].Enabled = i > 0;
                 txtMPIHost[i].Text = i == 0 ? "localhost" : string.Empty;
 
@@ -148,12 +146,10 @@ namespace OpenFDTD
         {
             string str = bJapanese ? "すべての設定を初期化します。" : "Initialize all settings";
             string cap = bJapanese ? "初期化" : "Initialize";
-            const MessageBoxButtons btn = MessageBoxButtons.OKCancel;
-            const MessageBoxIcon ico = MessageBoxIcon.Exclamation;
 
             // Selecting rbnCPU and clearing chkMPI also fires their handlers, so the GPU inputs
             // and the MPI panel become disabled again.
-            if (MessageBox.Show(str, cap, btn, ico) == DialogResult.OK)
+            if (MessageBox.Show(str, cap, MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.OK)
             {
                 this.rbnSolver0.Checked = true;
 
