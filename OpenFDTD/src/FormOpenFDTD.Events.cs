@@ -509,7 +509,7 @@ namespace OpenFDTD
             double[] h = { -Math.Sin(p), Math.Cos(p), 0 };
             double[] v = { -Math.Cos(t) * Math.Cos(p), -Math.Cos(t) * Math.Sin(p), Math.Sin(t) };
             double[] c = { Xcenter, Ycenter, Zcenter };
-            double f = Gfctr * 0.9 * Math.Min(picGeometry.Width, picGeometry.Height) / Dspan;
+            double f = Zoom * 0.9 * Math.Min(picGeometry.Width, picGeometry.Height) / Dspan;
             int[] sx = new int[nUnit], sy = new int[nUnit], sn = new int[nUnit];
             for (int i = 0; i < NLine; i++)
             {
@@ -597,7 +597,7 @@ namespace OpenFDTD
                 MakeLineData();
                 Theta = 60.0;
                 Phi = 30.0;
-                Gfctr = 1.0;
+                Zoom = 1.0;
                 Xoffset = Yoffset = 0;
             }
             else if (sender == btnGeometryX)
@@ -617,11 +617,11 @@ namespace OpenFDTD
             }
             else if (sender == btnGeometryZoomIn)
             {
-                Gfctr *= 1.2;
+                Zoom *= 1.2;
             }
             else if (sender == btnGeometryZoomOut)
             {
-                Gfctr /= 1.2;
+                Zoom /= 1.2;
             }
             PlotGeometry();
         }
@@ -630,7 +630,7 @@ namespace OpenFDTD
         {
             if (tabControl.SelectedTab == tabGeometry)
             {
-                Gfctr *= (e.Delta > 0) ? 1.2 : 1 / 1.2;
+                Zoom *= (e.Delta > 0) ? 1.2 : 1 / 1.2;
                 PlotGeometry();
             }
         }

@@ -47,17 +47,17 @@ namespace OpenFDTD {
     private int nCPUThread = 8;              // number of threads
     private bool bMPI = false;               // MPI
     private int nMPINode = 1;                // number of MPI nodes
-    private double Theta = 60.0;             // theta for anatenna location
+    private double Theta = 60.0;             // theta of the geometry view [deg]
     private double Phi = 30.0;               // phi      "
-    private double Gfctr = 1.0;              // groung factor
-    private double Dspan = 1.0;              // relative distance
+    private double Zoom = 1.0;               // zoom of the geometry view
+    private double Dspan = 1.0;              // size of the model (diagonal)
     private bool[] bMPINode;                 // Node use
     private string[] sMPIHost;               // Hostname     1-MaxNode
     private int[] nMPIProcess;               // Number of processes
     private List<KeyValuePair<Control, object>> InitialValue;  // first value of every input
 
     //
-    // Field Form Initialization
+    // input rows made at start
     //
     private Label[] lblXsection;             // Geometry: X section label
     private Label[] lblYsection;             // Geometry: Y section label
@@ -116,7 +116,7 @@ namespace OpenFDTD {
     //    //    //
     private Label[] lblNear1dNo;             // NearField: label
     private CheckBox[] chkNear1dNo;          // NearField: CheckBox
-    private ComboBox[] cboNear1dComp;        // NearField: direction
+    private ComboBox[] cboNear1dComp;        // NearField: component
     private ComboBox[] cboNear1dDir;         // NearField: direction
     private Label[] lblNear1dP1;             // NearField: label
     private Label[] lblNear1dP2;             // NearField: label
@@ -125,12 +125,12 @@ namespace OpenFDTD {
     //    //    //
     private Label[] lblNear2dNo;             // NearField: label
     private CheckBox[] chkNear2dNo;          // NearField: CheckBox
-    private ComboBox[] cboNear2dComp;        // NearField: direction
+    private ComboBox[] cboNear2dComp;        // NearField: component
     private ComboBox[] cboNear2dDir;         // NearField: direction
     private Label[] lblNear2dP0;             // NearField: label
     private TextBox[] txtNear2dP0;           // NearField: TextBox
     //
-    // Version Form Initialization
+    // geometry view
     //
     private int NLine;                       // number of line data
     private Line_t[] Line;                   // line data for geometry model
