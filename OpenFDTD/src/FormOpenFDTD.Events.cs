@@ -4,7 +4,8 @@
  * Others show help text in the language chosen by bJapanese, or copy the geometry preview to the
  * clipboard by redrawing it offscreen. The mesh-mode handler keeps two views of each axis's mesh
  * consistent: a list of section text boxes with division spinners, and a free-form multiline text
- * box.
+ * box. The geometry view is here too: the model made into lines (MakeLineData), projected
+ * (PlotGeometry), painted, turned, moved and zoomed, and its units picked with the mouse.
  */
 using System;
 using System.Collections.Generic;
