@@ -1167,7 +1167,7 @@ namespace OpenFDTD
 							{
 								throw new Exception("File " + path_ofd + " not found.");
 							}
-							prc.StartInfo.FileName = "ofd_cuda.exe";
+							prc.StartInfo.FileName = path_ofd;
 							prc.StartInfo.Arguments = "";
 						}
 						else
